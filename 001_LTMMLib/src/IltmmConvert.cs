@@ -1,0 +1,81 @@
+namespace LTMMLib;
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComImport()]
+[Guid("00140901-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+[TypeLibType((short)0x1040)]
+public interface IltmmConvert : IltmmConvert6
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(5)]
+    new bool HasDialog([In] int Dialog);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(6)]
+    new void ShowDialog([In] int Dialog, [In] int hWnd);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(7)]
+    new void StartConvert();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(10)]
+    new void SetNotifyWindow([In] int hWnd, [In] int Msg);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(11)]
+    new void StopConvert();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(25)]
+    new void ResetSource();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(26)]
+    new void ResetTarget();
+
+    [return: MarshalAs(UnmanagedType.IUnknown)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(28)]
+    new object GetSubObject([In] int ObjType);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(29)]
+    new void EditGraph();
+
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(43)]
+    new object GetSubObjectDispatch([In] int ObjType);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(50)]
+    new void SaveSettingsToStream(
+        [In, MarshalAs(UnmanagedType.IUnknown)] object TargetStream,
+        [In] int Flags);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(51)]
+    new void SaveSettingsToFile(
+        [In, MarshalAs(UnmanagedType.BStr)] string TargetFile,
+        [In] int Flags);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(52)]
+    new void LoadSettingsFromStream(
+        [In, MarshalAs(UnmanagedType.IUnknown)] object sourcestream,
+        [In] int Flags);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(53)]
+    new void LoadSettingsFromFile(
+        [In, MarshalAs(UnmanagedType.BStr)] string sourcefile,
+        [In] int Flags);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(54)]
+    new bool CanSaveObjectSettings([In] int Flags);
+}

@@ -1,0 +1,358 @@
+namespace LTMMLib
+{
+
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("00130976-B1BA-11CE-ABC6-F5B2E79D9E3F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IltmmConvertCtrlEvents
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+        void Started();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+        void Complete();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
+        void ErrorAbort([In] int errorcode);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(4)]
+        void UserAbort();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(5)]
+        void Progress([In] int Percent);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(6)]
+        void MediaEvent([In] int EventCode, [In] int Param1, [In] int Param2);
+    }
+
+    [ComVisible(false)]
+    public delegate void _IltmmConvertCtrlEvents_CompleteEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmConvertCtrlEvents_ErrorAbortEventHandler([In] int errorcode);
+
+    [ComVisible(false)]
+    public delegate void _IltmmConvertCtrlEvents_MediaEventEventHandler([In] int EventCode, [In] int Param1, [In] int Param2);
+
+    [ComVisible(false)]
+    public delegate void _IltmmConvertCtrlEvents_ProgressEventHandler([In] int Percent);
+
+    [ComVisible(false)]
+    public delegate void _IltmmConvertCtrlEvents_StartedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmConvertCtrlEvents_UserAbortEventHandler();
+
+    [ComImport, Guid("00130975-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IltmmCaptureCtrlEvents
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-602)]
+        void KeyDown([In, MarshalAs(UnmanagedType.I2), Out] ref short KeyCode, [In, MarshalAs(UnmanagedType.I2)] short ShiftState);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-604)]
+        void KeyUp([In, Out, MarshalAs(UnmanagedType.I2)] ref short KeyCode, [In, MarshalAs(UnmanagedType.I2)] short ShiftState);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-603)]
+        void KeyPress([In, Out, MarshalAs(UnmanagedType.I2)] ref short KeyAscii);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-600)]
+        void Click();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-601)]
+        void DblClick();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-605)]
+        void MouseDown([In, MarshalAs(UnmanagedType.I2)] short button, [In, MarshalAs(UnmanagedType.I2)] short Shift, [In, MarshalAs(UnmanagedType.R4)] float x, [In, MarshalAs(UnmanagedType.R4)] float y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-606)]
+        void MouseMove([In, MarshalAs(UnmanagedType.I2)] short button, [In, MarshalAs(UnmanagedType.I2)] short Shift, [In, MarshalAs(UnmanagedType.R4)] float x, [In, MarshalAs(UnmanagedType.R4)] float y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-607)]
+        void MouseUp([In, MarshalAs(UnmanagedType.I2)] short button, [In, MarshalAs(UnmanagedType.I2)] short Shift, [In, MarshalAs(UnmanagedType.R4)] float x, [In, MarshalAs(UnmanagedType.R4)] float y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+        void Started();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+        void Complete();
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void ErrorAbort([In, MarshalAs(UnmanagedType.I4)] int errorcode);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Progress([In, MarshalAs(UnmanagedType.I4)] int Time);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(5)]
+        void Resize();
+        [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void MediaEvent([In, MarshalAs(UnmanagedType.I4)] int EventCode, [In, MarshalAs(UnmanagedType.I4)] int Param1, [In, MarshalAs(UnmanagedType.I4)] int Param2);
+    }
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_ClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_CompleteEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_DblClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_ErrorAbortEventHandler([In] int errorcode);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_KeyDownEventHandler([In, Out] ref short KeyCode, [In] short ShiftState);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_KeyPressEventHandler([In, Out] ref short KeyAscii);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_KeyUpEventHandler([Out, In] ref short KeyCode, [In] short ShiftState);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_MediaEventEventHandler([In] int EventCode, [In] int Param1, [In] int Param2);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_MouseDownEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_MouseMoveEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_MouseUpEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_ProgressEventHandler([In] int Time);
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_ResizeEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmCaptureCtrlEvents_StartedEventHandler();
+
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("00130978-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IltmmPlayCtrlEvents
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-602)]
+        void KeyDown([In, Out, MarshalAs(UnmanagedType.I2)] ref short KeyCode, [In, MarshalAs(UnmanagedType.I2)] short ShiftState);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-604)]
+        void KeyUp([In, Out, MarshalAs(UnmanagedType.I2)] ref short KeyCode, [In, MarshalAs(UnmanagedType.I2)] short ShiftState);
+        [DispId(-603), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void KeyPress([In, Out, MarshalAs(UnmanagedType.I2)] ref short KeyAscii);
+        [DispId(-600), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Click();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-601)]
+        void DblClick();
+        [DispId(-605), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void MouseDown([In, MarshalAs(UnmanagedType.I2)] short button, [In, MarshalAs(UnmanagedType.I2)] short Shift, [In, MarshalAs(UnmanagedType.R4)] float x, [In, MarshalAs(UnmanagedType.R4)] float y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-606)]
+        void MouseMove([In, MarshalAs(UnmanagedType.I2)] short button, [In, MarshalAs(UnmanagedType.I2)] short Shift, [In, MarshalAs(UnmanagedType.R4)] float x, [In, MarshalAs(UnmanagedType.R4)] float y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-607)]
+        void MouseUp([In, MarshalAs(UnmanagedType.I2)] short button, [In, MarshalAs(UnmanagedType.I2)] short Shift, [In, MarshalAs(UnmanagedType.R4)] float x, [In, MarshalAs(UnmanagedType.R4)] float y);
+        [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void StateChanged([In, MarshalAs(UnmanagedType.I4)] int LastState, [In, MarshalAs(UnmanagedType.I4)] int State);
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void TrackingPositionChanged([In, MarshalAs(UnmanagedType.I4)] int Position);
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void TrackingSelectionChanged([In, MarshalAs(UnmanagedType.I4)] int SelStart, [In, MarshalAs(UnmanagedType.I4)] int SelEnd);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void ErrorAbort([In, MarshalAs(UnmanagedType.I4)] int errorcode);
+        [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Resize();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(6)]
+        void MediaEvent([In, MarshalAs(UnmanagedType.I4)] int EventCode, [In, MarshalAs(UnmanagedType.I4)] int Param1, [In, MarshalAs(UnmanagedType.I4)] int Param2);
+    }
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_ClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_DblClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_ErrorAbortEventHandler([In] int errorcode);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_KeyDownEventHandler([In, Out] ref short KeyCode, [In] short ShiftState);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_KeyPressEventHandler([In, Out] ref short KeyAscii);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_KeyUpEventHandler([Out, In] ref short KeyCode, [In] short ShiftState);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_MediaEventEventHandler([In] int EventCode, [In] int Param1, [In] int Param2);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_MouseDownEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_MouseMoveEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_MouseUpEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_ResizeEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_StateChangedEventHandler([In] int LastState, [In] int State);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler([In] int Position);
+
+    [ComVisible(false)]
+    public delegate void _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler([In] int SelStart, [In] int SelEnd);
+
+    [StructLayout(LayoutKind.Sequential, Pack=4), ComConversionLoss]
+    public struct _AMMediaType
+    {
+        public Guid majortype;
+
+        public Guid SubType;
+
+        public int bFixedSizeSamples;
+
+        public int bTemporalCompression;
+
+        public uint lSampleSize;
+
+        public Guid formattype;
+
+        [MarshalAs(UnmanagedType.IUnknown)]
+        public object pUnk;
+
+        public uint cbFormat;
+
+        [ComConversionLoss]
+        public IntPtr pbFormat;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
+    public struct _FILETIME
+    {
+        public uint dwLowDateTime;
+        public uint dwHighDateTime;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack=8)]
+    public struct _LARGE_INTEGER
+    {
+        public long QuadPart;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack=8)]
+    public struct _ULARGE_INTEGER
+    {
+        public ulong QuadPart;
+    }
+
+    [Guid("001309EB-B1BA-11CE-ABC6-F5B2E79D9E3F"), ClassInterface(ClassInterfaceType.None), ComImport]
+    public class ltmmAnalogVideoDecoderClass : IltmmAnalogVideoDecoder, ltmmAnalogVideoDecoder, IltmmObjectWrapper
+    {
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern object GetWrappedObject();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void SetWrappedObject([MarshalAs(UnmanagedType.IUnknown), In] object pObject);
+    }
+
+    public enum ltmmAnalogVideoStandard
+    {
+        ltmmAnalogVideo_None = 0,
+        ltmmAnalogVideo_NTSC_M = 1,
+        ltmmAnalogVideo_NTSC_M_J = 2,
+        ltmmAnalogVideo_NTSC_433 = 4,
+        ltmmAnalogVideo_PAL_B = 16,
+        ltmmAnalogVideo_PAL_D = 32,
+        ltmmAnalogVideo_PAL_G = 64,
+        ltmmAnalogVideo_PAL_H = 128,
+        ltmmAnalogVideo_PAL_I = 256,
+        ltmmAnalogVideo_PAL_M = 512,
+        ltmmAnalogVideo_PAL_N = 1024,
+        ltmmAnalogVideo_PAL_60 = 2048,
+        ltmmAnalogVideo_SECAM_B = 4096,
+        ltmmAnalogVideo_SECAM_D = 8192,
+        ltmmAnalogVideo_SECAM_G = 16384,
+        ltmmAnalogVideo_SECAM_H = 32768,
+        ltmmAnalogVideo_SECAM_K = 65536,
+        ltmmAnalogVideo_SECAM_K1 = 131072,
+        ltmmAnalogVideo_SECAM_L = 262144,
+        ltmmAnalogVideo_SECAM_L1 = 524288,
+        ltmmAnalogVideo_PAL_N_COMBO = 1048576,
+    }
+
+    public enum ltmmAppearance
+    {
+        ltmmFlat = 0,
+        ltmm3d = 1,
+    }
+
+    [Guid("001309D9-B1BA-11CE-ABC6-F5B2E79D9E3F"), ClassInterface(ClassInterfaceType.None), ComImport]
+    public class ltmmAudioFormatsClass : IltmmAudioFormats, ltmmAudioFormats
+    {
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+        public virtual extern ltmmAudioFormat Item([In] int Index);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern int Find([In] int Freq, [In] int Bits, [In] int Channels);
+    }
+
+    [Guid("001309BE-B1BA-11CE-ABC6-F5B2E79D9E3F"), ClassInterface(ClassInterfaceType.None), ComImport]
+    public class ltmmAudioInputClass : IltmmAudioInput, ltmmAudioInput, IltmmObjectWrapper
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        public virtual extern object GetWrappedObject();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void SetWrappedObject([In, MarshalAs(UnmanagedType.IUnknown)] object pObject);
+    }
+
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("001309C0-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    public class ltmmAudioInputsClass : IltmmAudioInputs, ltmmAudioInputs, IltmmObjectWrapper
+    {
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern ltmmAudioInput Item([In] int Index);
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern int Find([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern object GetWrappedObject();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void SetWrappedObject([MarshalAs(UnmanagedType.IUnknown), In] object pObject);
+    }
+
+    public enum ltmmBorderStyle
+    {
+        ltmmNone = 0,
+        ltmmFixedSingle = 1,
+    }
+
+    [ComImport, Guid("001309C9-B1BA-11CE-ABC6-F5B2E79D9E3F"), ClassInterface(ClassInterfaceType.None)]
+    public class ltmmCameraControlClass : IltmmCameraControl, ltmmCameraControl, IltmmObjectWrapper
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetRange([In] int property, out int pMin, out int pMax, out int pSteppingDelta, out int pDefault, out int pCapsFlags);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Set([In] int property, [In] int lValue, [In] int Flags);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
+        public virtual extern void Get([In] int property, out int lValue, out int Flags);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        public virtual extern object GetWrappedObject();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void SetWrappedObject([In, MarshalAs(UnmanagedType.IUnknown)] object pObject);
+    }
+
+    public enum ltmmCameraControlFlags
+    {
+        ltmmCameraControl_Flags_Auto = 1,
+        ltmmCameraControl_Flags_Manual = 2,
+    }
+
+    public enum ltmmCameraControlProperty
+    {
+        ltmmCameraControl_Pan = 0,
+        ltmmCameraControl_Tilt = 1,
+        ltmmCameraControl_Roll = 2,
+        ltmmCameraControl_Zoom = 3,
+        ltmmCameraControl_Exposure = 4,
+        ltmmCameraControl_Iris = 5,
+        ltmmCameraControl_Focus = 6,
+    }
+
+    public enum __MIDL___MIDL_itf_ltmm_0301_0001
+    {
+        ltmmDVD_Relative_Upper = 1,
+        ltmmDVD_Relative_Lower = 2,
+        ltmmDVD_Relative_Left = 3,
+        ltmmDVD_Relative_Right = 4,
+    }
+}

@@ -1,0 +1,402 @@
+namespace LTMMLib
+{
+    using System.Runtime.InteropServices;
+    using System;
+    
+    
+    /// <remarks/>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("00140904-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IltmmPlayCtrl : IltmmPlayCtrl6
+    {
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-522)]
+        void let_MouseIcon([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")] stdole.IPictureDisp ppMouseIcon);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        void Run();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void Pause();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void Stop();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        void NextFrame();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        void PreviousFrame();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        int CheckSeekingCapabilities([System.Runtime.InteropServices.InAttribute()] int Mask);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        void SeekSelectionStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        void SeekSelectionEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        void MarkSelectionStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        void MarkSelectionEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        void SeekStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        void SeekEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        void ToggleFullScreenMode();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        bool HasDialog([System.Runtime.InteropServices.InAttribute()] int Dialog);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        void ShowDialog([System.Runtime.InteropServices.InAttribute()] int Dialog, [System.Runtime.InteropServices.InAttribute()] int hWnd);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        void ResetSource();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(64)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
+        object GetSubObject([System.Runtime.InteropServices.InAttribute()] int ObjType);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(65)]
+        void EditGraph();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(66)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")]
+        stdole.IPictureDisp GetStillPicture([System.Runtime.InteropServices.InAttribute()] int TimeOut);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(67)]
+        int GetStillDIB([System.Runtime.InteropServices.InAttribute()] int TimeOut);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(71)]
+        void ToggleCloseCaptioning();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(78)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetSubObjectDispatch([System.Runtime.InteropServices.InAttribute()] int ObjType);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(81)]
+        void SetVideoWindowPos([System.Runtime.InteropServices.InAttribute()] float Left, [System.Runtime.InteropServices.InAttribute()] float Top, [System.Runtime.InteropServices.InAttribute()] float Width, [System.Runtime.InteropServices.InAttribute()] float Height);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(83)]
+        bool IsRateSupported([System.Runtime.InteropServices.InAttribute()] double Rate);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(84)]
+        void SaveStillDIB([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.InAttribute()] int TimeOut);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(87)]
+        void SaveStillBitmap([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.InAttribute()] int Format, [System.Runtime.InteropServices.InAttribute()] int Quality, [System.Runtime.InteropServices.InAttribute()] int Flags, [System.Runtime.InteropServices.InAttribute()] int TimeOut);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(88)]
+        void SaveSettingsToStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object TargetStream, [System.Runtime.InteropServices.InAttribute()] int Flags);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(89)]
+        void SaveSettingsToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TargetFile, [System.Runtime.InteropServices.InAttribute()] int Flags);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(90)]
+        void LoadSettingsFromStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object sourcestream, [System.Runtime.InteropServices.InAttribute()] int Flags);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(91)]
+        void LoadSettingsFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sourcefile, [System.Runtime.InteropServices.InAttribute()] int Flags);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(92)]
+        bool CanSaveObjectSettings([System.Runtime.InteropServices.InAttribute()] int Flags);
+    }
+    
+    /// <remarks/>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("00130974-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IltmmPlayCtrl1
+    {
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-522)]
+        void let_MouseIcon([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")] stdole.IPictureDisp ppMouseIcon);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        void Run();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void Pause();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void Stop();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        void NextFrame();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        void PreviousFrame();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        int CheckSeekingCapabilities([System.Runtime.InteropServices.InAttribute()] int Mask);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        void SeekSelectionStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        void SeekSelectionEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        void MarkSelectionStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        void MarkSelectionEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        void SeekStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        void SeekEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        void ToggleFullScreenMode();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        bool HasDialog([System.Runtime.InteropServices.InAttribute()] int Dialog);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        void ShowDialog([System.Runtime.InteropServices.InAttribute()] int Dialog, [System.Runtime.InteropServices.InAttribute()] int hWnd);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        void ResetSource();
+    }
+    
+    /// <remarks/>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("00130992-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IltmmPlayCtrl2 : IltmmPlayCtrl1
+    {
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-522)]
+        new void let_MouseIcon([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")] stdole.IPictureDisp ppMouseIcon);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        new void Run();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        new void Pause();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        new void Stop();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        new void NextFrame();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        new void PreviousFrame();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        new int CheckSeekingCapabilities([System.Runtime.InteropServices.InAttribute()] int Mask);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        new void SeekSelectionStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        new void SeekSelectionEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        new void MarkSelectionStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        new void MarkSelectionEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        new void SeekStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        new void SeekEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        new void ToggleFullScreenMode();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        new bool HasDialog([System.Runtime.InteropServices.InAttribute()] int Dialog);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        new void ShowDialog([System.Runtime.InteropServices.InAttribute()] int Dialog, [System.Runtime.InteropServices.InAttribute()] int hWnd);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        new void ResetSource();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(64)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
+        object GetSubObject([System.Runtime.InteropServices.InAttribute()] int ObjType);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(65)]
+        void EditGraph();
+    }
+    
+    /// <remarks/>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("0013099C-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IltmmPlayCtrl3 : IltmmPlayCtrl2
+    {
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-522)]
+        new void let_MouseIcon([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")] stdole.IPictureDisp ppMouseIcon);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        new void Run();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        new void Pause();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        new void Stop();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        new void NextFrame();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        new void PreviousFrame();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        new int CheckSeekingCapabilities([System.Runtime.InteropServices.InAttribute()] int Mask);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        new void SeekSelectionStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        new void SeekSelectionEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        new void MarkSelectionStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        new void MarkSelectionEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        new void SeekStart();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        new void SeekEnd();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        new void ToggleFullScreenMode();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        new bool HasDialog([System.Runtime.InteropServices.InAttribute()] int Dialog);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        new void ShowDialog([System.Runtime.InteropServices.InAttribute()] int Dialog, [System.Runtime.InteropServices.InAttribute()] int hWnd);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        new void ResetSource();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(64)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
+        new object GetSubObject([System.Runtime.InteropServices.InAttribute()] int ObjType);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(65)]
+        new void EditGraph();
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(66)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")]
+        stdole.IPictureDisp GetStillPicture([System.Runtime.InteropServices.InAttribute()] int TimeOut);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(67)]
+        int GetStillDIB([System.Runtime.InteropServices.InAttribute()] int TimeOut);
+    }
+}

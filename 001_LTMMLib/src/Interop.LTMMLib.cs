@@ -1,0 +1,1034 @@
+/*
+ * Links .NET delegates to a COM object's outgoing events through connection points, and passes the
+ * converter's event calls on to delegates. The provider wraps an object that must implement
+ * IConnectionPointContainer. The first handler attached looks up one connection point and keeps
+ * it. Each attach creates a new sink helper, advises it, and stores its cookie and the handler in
+ * one event-specific field before listing it. Each detach finds the first listed helper holding an
+ * equal handler, unadvises it, and releases the connection point once the last helper is gone. All
+ * attach and detach methods lock the provider instance, so the list and the connection point
+ * change under one lock.
+ */
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+
+namespace LTMMLib
+{
+	
+	/// <summary>
+	/// Serves as the add/remove side of the play control's events: every event accessor pair
+	/// follows the same lazy-connect, advise-per-handler, unadvise-on-remove pattern, differing
+	/// only in which delegate field of the sink helper it fills or matches.
+	/// </summary>
+	internal sealed class _IltmmPlayCtrlEvents_EventProvider : _IltmmPlayCtrlEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Set once by the constructor and kept for the provider's lifetime, so Init can look the
+		/// connection point up again after a full release.
+		/// </summary>
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		/// <summary>
+		/// Holds one sink helper per attached handler, in attach order; null before the first
+		/// attach and again after the last detach.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
+		/// <summary>
+		/// Null means "not connected"; every add checks it to decide whether Init must run first.
+		/// </summary>
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Called only from the add methods when m_ConnectionPoint is null. It resolves the
+		/// connection point and starts a new helper list, so both fields become non-null together.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint connectionPoint = null;
+			// Identifies the event interface whose connection point is requested; the Guid(byte[])
+			// constructor reads the first three fields of this array little-endian.
+			Guid guid = new Guid(new byte[]
+			{
+				120,
+				9,
+				19,
+				0,
+				186,
+				177,
+				206,
+				17,
+				171,
+				198,
+				245,
+				178,
+				231,
+				157,
+				158,
+				63
+			});
+			// A container that does not support this interface makes the call fail with a
+			// COMException, leaving m_ConnectionPoint null and the add that called Init without a
+			// registration.
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			// Replacing the list here is safe because Init runs only when no connection point is
+			// held, which is also when the remove methods have already set the list to null.
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Synchronized locks on this provider instance, so concurrent adds and removes for any
+		/// event cannot interleave their list and connection-point updates.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_KeyDown(_IltmmPlayCtrlEvents_KeyDownEventHandler _IltmmPlayCtrlEvents_KeyDownEventHandlerEvent)
+		{
+			// Lazy connection: no COM connection point is held until the first handler of any
+			// event is attached.
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			// A separate helper per handler means the COM source calls every advised helper for
+			// each event it fires.
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			// Advise registers the helper with the COM source and returns the cookie that Unadvise
+			// later needs; if it throws, the helper is never stored or listed.
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_KeyDownDelegate = _IltmmPlayCtrlEvents_KeyDownEventHandlerEvent;
+			// Listing the helper is the last step, so the list holds only helpers that were
+			// advised successfully.
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches one registration of the handler. Example: the list holds [KeyDown A, Click B]
+		/// and Click B is removed; count is 2 and index 0 fails the test because its Click field is
+		/// null. Index 1 matches, so it is removed and unadvised, and since count was 2 the
+		/// connection point is kept. Removing KeyDown A next sees count 1 and releases everything.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_KeyDown(_IltmmPlayCtrlEvents_KeyDownEventHandler _IltmmPlayCtrlEvents_KeyDownEventHandlerEvent)
+		{
+			// A null list means nothing is attached, whether or not any handler was ever added, so
+			// the call does nothing.
+			if (m_aEventSinkHelpers != null)
+			{
+				// The count is read before RemoveAt, so the later count <= 1 test means "this was
+				// the last helper".
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						// Delegate.Equals compares target and method, so a new delegate built from
+						// the same method and instance finds the helper of an earlier attach.
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyDownDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyDownDelegate.Equals(_IltmmPlayCtrlEvents_KeyDownEventHandlerEvent))
+						{
+							// Only the first match is taken: a handler attached twice needs two
+							// removes to detach fully.
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							// A handler that was never attached, or was already removed, leaves
+							// the list and connection unchanged.
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					// Unadvise uses the cookie saved when this helper was advised, which stops the
+					// source from calling it.
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					// When the last helper has just been removed, the connection point is released
+					// and both fields are set to null, so the next add runs Init again.
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a KeyUp handler with its own advised helper, whose cookie is saved for the
+		/// matching remove.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_KeyUp(_IltmmPlayCtrlEvents_KeyUpEventHandler _IltmmPlayCtrlEvents_KeyUpEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_KeyUpDelegate = _IltmmPlayCtrlEvents_KeyUpEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Looks only at m_KeyUpDelegate, so helpers made for other events are skipped even though
+		/// they share the list.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_KeyUp(_IltmmPlayCtrlEvents_KeyUpEventHandler _IltmmPlayCtrlEvents_KeyUpEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyUpDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyUpDelegate.Equals(_IltmmPlayCtrlEvents_KeyUpEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a KeyPress handler; it shares the one connection point with every other event
+		/// of this provider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_KeyPress(_IltmmPlayCtrlEvents_KeyPressEventHandler _IltmmPlayCtrlEvents_KeyPressEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_KeyPressDelegate = _IltmmPlayCtrlEvents_KeyPressEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Matches on m_KeyPressDelegate; a missing handler returns without touching the COM
+		/// connection.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_KeyPress(_IltmmPlayCtrlEvents_KeyPressEventHandler _IltmmPlayCtrlEvents_KeyPressEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyPressDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyPressDelegate.Equals(_IltmmPlayCtrlEvents_KeyPressEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a Click handler; the first attach of any event opens the connection through
+		/// Init.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_Click(_IltmmPlayCtrlEvents_ClickEventHandler _IltmmPlayCtrlEvents_ClickEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_ClickDelegate = _IltmmPlayCtrlEvents_ClickEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches a Click handler; removing the last helper of any event releases the shared
+		/// connection point.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_Click(_IltmmPlayCtrlEvents_ClickEventHandler _IltmmPlayCtrlEvents_ClickEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ClickDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ClickDelegate.Equals(_IltmmPlayCtrlEvents_ClickEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a DblClick handler, using a fresh helper and cookie on every call even for a
+		/// repeated handler.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_DblClick(_IltmmPlayCtrlEvents_DblClickEventHandler _IltmmPlayCtrlEvents_DblClickEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_DblClickDelegate = _IltmmPlayCtrlEvents_DblClickEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Finds the first helper whose m_DblClickDelegate equals the argument and unadvises only
+		/// that one.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_DblClick(_IltmmPlayCtrlEvents_DblClickEventHandler _IltmmPlayCtrlEvents_DblClickEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_DblClickDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_DblClickDelegate.Equals(_IltmmPlayCtrlEvents_DblClickEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a MouseDown handler; the lock on the instance keeps the Init check and Advise
+		/// together.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_MouseDown(_IltmmPlayCtrlEvents_MouseDownEventHandler _IltmmPlayCtrlEvents_MouseDownEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_MouseDownDelegate = _IltmmPlayCtrlEvents_MouseDownEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches a MouseDown handler; the list shrinks by at most one entry per call.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_MouseDown(_IltmmPlayCtrlEvents_MouseDownEventHandler _IltmmPlayCtrlEvents_MouseDownEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseDownDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseDownDelegate.Equals(_IltmmPlayCtrlEvents_MouseDownEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a MouseMove handler, which, like all handlers here, costs one advised helper
+		/// per attach.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_MouseMove(_IltmmPlayCtrlEvents_MouseMoveEventHandler _IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_MouseMoveDelegate = _IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches by matching m_MouseMoveDelegate; other events' helpers keep their
+		/// registrations.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_MouseMove(_IltmmPlayCtrlEvents_MouseMoveEventHandler _IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseMoveDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseMoveDelegate.Equals(_IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a MouseUp handler and lists its helper after Advise succeeds.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_MouseUp(_IltmmPlayCtrlEvents_MouseUpEventHandler _IltmmPlayCtrlEvents_MouseUpEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_MouseUpDelegate = _IltmmPlayCtrlEvents_MouseUpEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches a MouseUp handler, releasing the connection point if it held the only remaining
+		/// helper.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_MouseUp(_IltmmPlayCtrlEvents_MouseUpEventHandler _IltmmPlayCtrlEvents_MouseUpEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseUpDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseUpDelegate.Equals(_IltmmPlayCtrlEvents_MouseUpEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a StateChanged handler through its own advised helper.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_StateChanged(_IltmmPlayCtrlEvents_StateChangedEventHandler _IltmmPlayCtrlEvents_StateChangedEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_StateChangedDelegate = _IltmmPlayCtrlEvents_StateChangedEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches the first StateChanged registration equal to the argument.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_StateChanged(_IltmmPlayCtrlEvents_StateChangedEventHandler _IltmmPlayCtrlEvents_StateChangedEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_StateChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_StateChangedDelegate.Equals(_IltmmPlayCtrlEvents_StateChangedEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a TrackingPositionChanged handler; the cookie saved here is the one the remove
+		/// method will pass to Unadvise.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_TrackingPositionChanged(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingPositionChangedDelegate = _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches a TrackingPositionChanged handler by matching the delegate field of that event.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_TrackingPositionChanged(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingPositionChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_TrackingPositionChangedDelegate.Equals(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a TrackingSelectionChanged handler with a new helper and cookie.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_TrackingSelectionChanged(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingSelectionChangedDelegate = _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches one TrackingSelectionChanged registration; a repeated handler stays attached
+		/// until it has been removed as many times as it was added.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_TrackingSelectionChanged(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingSelectionChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_TrackingSelectionChangedDelegate.Equals(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a play-control ErrorAbort handler; it is not the converter's ErrorAbort field
+		/// below, which lives on a different helper type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_ErrorAbort(_IltmmPlayCtrlEvents_ErrorAbortEventHandler _IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_ErrorAbortDelegate = _IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches a play-control ErrorAbort handler by matching m_ErrorAbortDelegate on the play
+		/// sink helper.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_ErrorAbort(_IltmmPlayCtrlEvents_ErrorAbortEventHandler _IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ErrorAbortDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ErrorAbortDelegate.Equals(_IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a Resize handler through the shared connection point.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_Resize(_IltmmPlayCtrlEvents_ResizeEventHandler _IltmmPlayCtrlEvents_ResizeEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_ResizeDelegate = _IltmmPlayCtrlEvents_ResizeEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches a Resize handler; the count read before removal decides whether the connection
+		/// is released.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_Resize(_IltmmPlayCtrlEvents_ResizeEventHandler _IltmmPlayCtrlEvents_ResizeEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ResizeDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ResizeDelegate.Equals(_IltmmPlayCtrlEvents_ResizeEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Attaches a MediaEvent handler, the last of the events this provider exposes.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void add_MediaEvent(_IltmmPlayCtrlEvents_MediaEventEventHandler _IltmmPlayCtrlEvents_MediaEventEventHandlerEvent)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Init();
+			}
+			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			int cookie;
+			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
+			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
+			_IltmmPlayCtrlEvents_SinkHelper_.m_MediaEventDelegate = _IltmmPlayCtrlEvents_MediaEventEventHandlerEvent;
+			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+		}
+
+		/// <summary>
+		/// Detaches a MediaEvent handler; like every remove here, it ends by releasing the
+		/// connection point when no helper remains.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public void remove_MediaEvent(_IltmmPlayCtrlEvents_MediaEventEventHandler _IltmmPlayCtrlEvents_MediaEventEventHandlerEvent)
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					for (;;)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MediaEventDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MediaEventDelegate.Equals(_IltmmPlayCtrlEvents_MediaEventEventHandlerEvent))
+						{
+							break;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+					m_aEventSinkHelpers.RemoveAt(num);
+					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					if (count <= 1)
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// The cast throws InvalidCastException if the object does not implement
+		/// IConnectionPointContainer; no COM connection is made until a handler is attached.
+		/// </summary>
+		public _IltmmPlayCtrlEvents_EventProvider(object a_ConnectionPointContainer_)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)a_ConnectionPointContainer_;
+		}
+
+		/// <summary>
+		/// Invokes the Finalize method found on object through reflection against this instance,
+		/// then tells the runtime not to run the finalizer later. Helpers still advised stay
+		/// registered until their handlers are removed.
+		/// </summary>
+		public void Dispose()
+		{
+			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			GC.SuppressFinalize(this);
+		}
+	}
+	
+	/// <summary>
+	/// Acts as the COM sink for converter events: the source calls these interface methods, and
+	/// each forwards to its delegate field when that field is set. With ClassInterfaceType.None,
+	/// COM reaches the object only through _IltmmConvertCtrlEvents, and FHidden hides the type in
+	/// type-library browsers.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _IltmmConvertCtrlEvents_SinkHelper : _IltmmConvertCtrlEvents
+	{
+		
+		/// <summary>
+		/// Forwards the start notification; with no delegate set, the call returns and the event is
+		/// dropped.
+		/// </summary>
+		public void Started()
+		{
+			if (m_StartedDelegate != null)
+			{
+				m_StartedDelegate();
+			}
+		}
+
+		/// <summary>
+		/// Forwards the completion notification to m_CompleteDelegate when set.
+		/// </summary>
+		public void Complete()
+		{
+			if (m_CompleteDelegate != null)
+			{
+				m_CompleteDelegate();
+			}
+		}
+
+		/// <summary>
+		/// Passes the flags value through unchanged; this class does not interpret it.
+		/// </summary>
+		public void ErrorAbort(int flags)
+		{
+			if (m_ErrorAbortDelegate != null)
+			{
+				m_ErrorAbortDelegate(flags);
+			}
+		}
+
+		/// <summary>
+		/// Forwards the user-abort notification, which has no arguments.
+		/// </summary>
+		public void UserAbort()
+		{
+			if (m_UserAbortDelegate != null)
+			{
+				m_UserAbortDelegate();
+			}
+		}
+
+		/// <summary>
+		/// Passes percent through as received, with no range check or clamping.
+		/// </summary>
+		public void Progress(int percent)
+		{
+			if (m_ProgressDelegate != null)
+			{
+				m_ProgressDelegate(percent);
+			}
+		}
+
+		/// <summary>
+		/// Passes all three integers on unchanged and in the same order, so handlers get the raw
+		/// event code and parameters.
+		/// </summary>
+		public void MediaEvent(int lEvCode, int lParam1, int lParam2)
+		{
+			if (m_MediaEventDelegate != null)
+			{
+				m_MediaEventDelegate(lEvCode, lParam1, lParam2);
+			}
+		}
+
+		/// <summary>
+		/// Internal, so only this assembly creates helpers. Starting with every delegate null and
+		/// the cookie at 0 means a new helper forwards nothing until one field is set after it is
+		/// advised.
+		/// </summary>
+		internal _IltmmConvertCtrlEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_StartedDelegate = null;
+			m_CompleteDelegate = null;
+			m_ErrorAbortDelegate = null;
+			m_UserAbortDelegate = null;
+			m_ProgressDelegate = null;
+			m_MediaEventDelegate = null;
+		}
+
+		/// <summary>
+		/// These fields are public so the code that advises a helper can assign the delegate
+		/// directly; each method above reads only its own field.
+		/// </summary>
+		public _IltmmConvertCtrlEvents_StartedEventHandler m_StartedDelegate;
+
+		public _IltmmConvertCtrlEvents_CompleteEventHandler m_CompleteDelegate;
+
+		public _IltmmConvertCtrlEvents_ErrorAbortEventHandler m_ErrorAbortDelegate;
+
+		public _IltmmConvertCtrlEvents_UserAbortEventHandler m_UserAbortDelegate;
+
+		public _IltmmConvertCtrlEvents_ProgressEventHandler m_ProgressDelegate;
+
+		public _IltmmConvertCtrlEvents_MediaEventEventHandler m_MediaEventDelegate;
+
+		/// <summary>
+		/// Holds the cookie that Advise returned for this helper, which is the value Unadvise needs
+		/// to detach it; 0 until it is assigned.
+		/// </summary>
+		public int m_dwCookie;
+	}
+}

@@ -1,0 +1,862 @@
+/*
+ * Forwards events from a COM conversion control to .NET delegates, and declares the COM stream,
+ * audio input, audio format, camera control and capture interfaces that managed code calls. The
+ * event provider wraps the control's connection point container. The first handler added for any
+ * event finds the event connection point lazily. Each handler then gets its own sink helper and
+ * its own Advise cookie, and all of them live in one shared list. Removing the last helper
+ * unadvises it and releases the connection point, so a later add starts over with a fresh lookup.
+ * Every add and remove locks the provider instance, which keeps the list, the connection point and
+ * the cookies consistent across threads.
+ */
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace LTMMLib
+{
+
+	#region EventProvider
+
+	internal sealed partial class _IltmmConvertCtrlEvents_EventProvider:_IltmmConvertCtrlEvents_Event,IDisposable
+	{
+		/// <summary>
+		/// Source of the connection point, set once in the constructor and reused by every lazy
+		/// Init call for the provider's lifetime.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		/// <summary>
+		/// One sink helper per subscribed handler, across all six events; null until the first add
+		/// and null again after the last remove.
+		/// </summary>
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		/// <summary>
+		/// Lazily found event connection point shared by all handlers; null means no subscription
+		/// is active, and each add_ method tests this to decide whether Init must run.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Keeps the connection point container of the object that raises the events.
+		/// </summary>
+		/// <param name="RCW">The object for which to provide events.</param>
+		public _IltmmConvertCtrlEvents_EventProvider(object RCW)
+		{
+			// The cast performs a COM interface query, so an object without a connection point
+			// container fails here with an InvalidCastException rather than later during
+			// subscription.
+			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) RCW;
+		}
+
+		/// <summary>
+		/// Looks up the connection point and sets up the callback mechanism.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;;
+			// Interface identifier of the outgoing event interface that FindConnectionPoint looks
+			// up; it must match the identifier the component publishes, or no connection point is
+			// found.
+			Guid g = new Guid("00130976-B1BA-11CE-ABC6-F5B2E79D9E3F");
+
+			//IConnectionPointContainer interface
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref g,out pConnectionPoint);
+			// Cached so every add and remove uses the same connection point until the last handler
+			// is removed.
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+			// A fresh list is created together with the connection point, so a list left null by
+			// an earlier final remove is replaced before the next Add call.
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		/// <summary>
+		/// Causes delegates that have been added to the Started event to receive
+		/// notifications for that event.
+		/// </summary>
+		public void add_Started(_IltmmConvertCtrlEvents_StartedEventHandler handler)
+		{
+			// Locking the provider itself serialises all adds and removes, so two first
+			// subscriptions cannot both run Init or interleave their list changes.
+			System.Threading.Monitor.Enter(this);
+			try 
+			{
+				// Lazy setup: only the first subscription, or the first one after everything was
+				// removed, pays for the connection point lookup.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+
+				// Each handler gets its own helper and its own COM connection. Subscribing three
+				// handlers therefore makes three Advise calls and stores three cookies.
+				_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper =
+					new _IltmmConvertCtrlEvents_SinkHelper();
+			
+				//IConnectionPoint interface
+				int cookie=0;
+				// Advise registers the helper with the component as an event sink and returns the
+				// cookie that identifies this connection.
+				m_ConnectionPoint.Advise(eventSinkHelper,out cookie);
+				// The cookie is kept on the helper because Unadvise needs it later to cut exactly
+				// this connection.
+				eventSinkHelper.m_dwCookie = cookie;
+
+				// Each helper created in this method holds only the Started delegate.
+				eventSinkHelper.m_StartedDelegate = handler;
+				// The helper is stored only after Advise has returned; if Advise throws, nothing
+				// is added and the lock is still released by the finally block.
+				m_aEventSinkHelpers.Add(eventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		/// <summary>
+		/// Removes a delegate that has been added to the Started event; notifications 
+		/// are no longer sent to that delegate for this event.
+		/// </summary>
+		public void remove_Started(_IltmmConvertCtrlEvents_StartedEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				// A null list means nothing is subscribed, either never or since the last removal,
+				// so the call does nothing.
+				if (m_aEventSinkHelpers != null)
+				{
+					// The count is taken before any removal. After RemoveAt the loop always
+					// breaks, so the list shrinking never affects the remaining iterations.
+					int helperCount = m_aEventSinkHelpers.Count;
+					for(int helperIndex = 0; helperIndex < helperCount; helperIndex++)
+					{
+						_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper = 
+							(_IltmmConvertCtrlEvents_SinkHelper) m_aEventSinkHelpers[helperIndex];
+						// Delegate equality compares the target object and the method, so removal
+						// needs an equivalent delegate, not the same delegate instance. A helper
+						// holding a delegate for a different event has this field null and is
+						// skipped.
+						if (eventSinkHelper.m_StartedDelegate != null && 
+							eventSinkHelper.m_StartedDelegate.Equals(handler))
+						{
+							// The helper leaves the list before Unadvise runs. If Unadvise throws,
+							// the list no longer refers to that connection.
+							m_aEventSinkHelpers.RemoveAt(helperIndex);
+							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+							// A count of one means the helper just removed was the last one, of
+							// any event type. The connection point is then released and both
+							// fields are reset, so the next add calls Init again.
+							if (helperCount == 1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							// Only the first match is removed. A handler that was added twice
+							// stays subscribed once after a single remove call.
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Causes delegates that have been added to the Complete event to receive
+		/// notifications for that event.
+		/// </summary>
+		public void add_Complete(_IltmmConvertCtrlEvents_CompleteEventHandler handler)
+		{
+			// Same lock-and-lazy-Init sequence as add_Started; Complete handlers share the list
+			// and connection point with every other event.
+			System.Threading.Monitor.Enter(this);
+			try 
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+
+				_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper =
+					new _IltmmConvertCtrlEvents_SinkHelper();
+			
+				//IConnectionPoint interface
+				int cookie=0;
+				m_ConnectionPoint.Advise(eventSinkHelper,out cookie);
+				eventSinkHelper.m_dwCookie = cookie;
+
+				// Only the Complete delegate is assigned to this helper, so the subscription is
+				// tied to this one event.
+				eventSinkHelper.m_CompleteDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		/// <summary>
+		/// Removes a delegate that has been added to the Complete event; notifications 
+		/// are no longer sent to that delegate for this event.
+		/// </summary>
+		public void remove_Complete(_IltmmConvertCtrlEvents_CompleteEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				// Removal scans the shared list, and helpers belonging to other events are passed
+				// over because their Complete delegate is null.
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					for(int helperIndex = 0; helperIndex < helperCount; helperIndex++)
+					{
+						_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper = 
+							(_IltmmConvertCtrlEvents_SinkHelper) m_aEventSinkHelpers[helperIndex];
+						if (eventSinkHelper.m_CompleteDelegate != null && 
+							eventSinkHelper.m_CompleteDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(helperIndex);
+							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+							// Removing the last Complete handler tears down the connection point
+							// only if no handler for another event remains in the list.
+							if (helperCount == 1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Causes delegates that have been added to the ErrorAbort event to receive
+		/// notifications for that event.
+		/// </summary>
+		public void add_ErrorAbort(_IltmmConvertCtrlEvents_ErrorAbortEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try 
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+
+				_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper =
+					new _IltmmConvertCtrlEvents_SinkHelper();
+			
+				//IConnectionPoint interface
+				int cookie=0;
+				m_ConnectionPoint.Advise(eventSinkHelper,out cookie);
+				eventSinkHelper.m_dwCookie = cookie;
+
+				// Only the ErrorAbort delegate is assigned, and the cookie from Advise is what
+				// remove_ErrorAbort later passes to Unadvise.
+				eventSinkHelper.m_ErrorAbortDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		/// <summary>
+		/// Removes a delegate that has been added to the ErrorAbort event; notifications 
+		/// are no longer sent to that delegate for this event.
+		/// </summary>
+		public void remove_ErrorAbort(_IltmmConvertCtrlEvents_ErrorAbortEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					for(int helperIndex = 0; helperIndex < helperCount; helperIndex++)
+					{
+						_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper = 
+							(_IltmmConvertCtrlEvents_SinkHelper) m_aEventSinkHelpers[helperIndex];
+						// A null or unrelated handler never matches, so removing one that was
+						// never added leaves everything unchanged.
+						if (eventSinkHelper.m_ErrorAbortDelegate != null && 
+							eventSinkHelper.m_ErrorAbortDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(helperIndex);
+							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+							if (helperCount == 1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Causes delegates that have been added to the UserAbort event to receive
+		/// notifications for that event.
+		/// </summary>
+		public void add_UserAbort(_IltmmConvertCtrlEvents_UserAbortEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try 
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+
+				_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper =
+					new _IltmmConvertCtrlEvents_SinkHelper();
+			
+				//IConnectionPoint interface
+				int cookie=0;
+				m_ConnectionPoint.Advise(eventSinkHelper,out cookie);
+				eventSinkHelper.m_dwCookie = cookie;
+
+				// Only the UserAbort delegate is assigned. Like the other add methods, it creates
+				// one Advise connection per handler.
+				eventSinkHelper.m_UserAbortDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		/// <summary>
+		/// Removes a delegate that has been added to the UserAbort event; notifications 
+		/// are no longer sent to that delegate for this event.
+		/// </summary>
+		public void remove_UserAbort(_IltmmConvertCtrlEvents_UserAbortEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					for(int helperIndex = 0; helperIndex < helperCount; helperIndex++)
+					{
+						_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper = 
+							(_IltmmConvertCtrlEvents_SinkHelper) m_aEventSinkHelpers[helperIndex];
+						if (eventSinkHelper.m_UserAbortDelegate != null && 
+							eventSinkHelper.m_UserAbortDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(helperIndex);
+							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+							// Same last-helper teardown as the other remove methods. It leaves the
+							// provider ready for a fresh Init on the next add.
+							if (helperCount == 1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Causes delegates that have been added to the Progress event to receive
+		/// notifications for that event.
+		/// </summary>
+		public void add_Progress(_IltmmConvertCtrlEvents_ProgressEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try 
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+
+				_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper =
+					new _IltmmConvertCtrlEvents_SinkHelper();
+			
+				//IConnectionPoint interface
+				int cookie=0;
+				m_ConnectionPoint.Advise(eventSinkHelper,out cookie);
+				eventSinkHelper.m_dwCookie = cookie;
+
+				// Only the Progress delegate is assigned; each Progress handler is a separate COM
+				// connection with its own cookie.
+				eventSinkHelper.m_ProgressDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		/// <summary>
+		/// Removes a delegate that has been added to the Progress event; notifications 
+		/// are no longer sent to that delegate for this event.
+		/// </summary>
+		public void remove_Progress(_IltmmConvertCtrlEvents_ProgressEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					for(int helperIndex = 0; helperIndex < helperCount; helperIndex++)
+					{
+						_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper = 
+							(_IltmmConvertCtrlEvents_SinkHelper) m_aEventSinkHelpers[helperIndex];
+						if (eventSinkHelper.m_ProgressDelegate != null && 
+							eventSinkHelper.m_ProgressDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(helperIndex);
+							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+							// The count covers all event types, so removing a Progress handler
+							// while other handlers remain keeps the connection point alive.
+							if (helperCount == 1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Causes delegates that have been added to the MediaEvent event to receive
+		/// notifications for that event.
+		/// </summary>
+		public void add_MediaEvent(_IltmmConvertCtrlEvents_MediaEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try 
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+
+				_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper =
+					new _IltmmConvertCtrlEvents_SinkHelper();
+			
+				//IConnectionPoint interface
+				int cookie=0;
+				m_ConnectionPoint.Advise(eventSinkHelper,out cookie);
+				eventSinkHelper.m_dwCookie = cookie;
+
+				// Only the MediaEvent delegate is assigned; it is added to the same list used by
+				// all the other events.
+				eventSinkHelper.m_MediaEventDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		/// <summary>
+		/// Removes a delegate that has been added to the MediaEvent event; notifications 
+		/// are no longer sent to that delegate for this event.
+		/// </summary>
+		public void remove_MediaEvent(_IltmmConvertCtrlEvents_MediaEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					for(int helperIndex = 0; helperIndex < helperCount; helperIndex++)
+					{
+						_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper = 
+							(_IltmmConvertCtrlEvents_SinkHelper) m_aEventSinkHelpers[helperIndex];
+						if (eventSinkHelper.m_MediaEventDelegate != null && 
+							eventSinkHelper.m_MediaEventDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(helperIndex);
+							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+							// Releasing the connection point here happens only when this
+							// MediaEvent handler was the sole remaining helper.
+							if (helperCount == 1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Runs the class's Finalize cleanup directly, then calls GC.SuppressFinalize so the
+		/// garbage collector does not run the finalizer again for this object.
+		/// </summary>
+		public void Dispose()
+		{
+			this.Finalize();
+			System.GC.SuppressFinalize(this);
+		}
+	}
+
+	#endregion
+	#region Definition
+
+	/// <summary>
+	/// COM stream interface called through its vtable, as the IUnknown interface type says. Method
+	/// order must match the native slot order because calls are made by position.
+	/// </summary>
+	[Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	[ComImport]
+	public interface ISequentialStream
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void RemoteRead(out byte pv, [In] uint cb, out uint pcbRead);
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void RemoteWrite([In] ref byte pv, [In] uint cb, out uint pcbWritten);
+	}
+			
+	
+	/// <summary>
+	/// Redeclares the two base methods first because COM interop does not carry inherited slots
+	/// across, and the remaining methods must follow in native order.
+	/// </summary>
+	[Guid("0000000C-0000-0000-C000-000000000046")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	[ComImport]
+	public interface IStream : ISequentialStream
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void RemoteRead(out byte pv, [In] uint cb, out uint pcbRead);
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void RemoteWrite([In] ref byte pv, [In] uint cb, out uint pcbWritten);
+	
+		/// <summary>
+		/// Moves the stream position by a signed offset relative to an origin, using the standard
+		/// COM stream seek origins, and returns the new absolute position.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void RemoteSeek([In] LTMMLib._LARGE_INTEGER dlibMove, [In] uint dwOrigin, out _ULARGE_INTEGER plibNewPosition);
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SetSize([In] _ULARGE_INTEGER libNewSize);
+	
+		/// <summary>
+		/// Copies up to cb bytes into another stream and reports the bytes read and written
+		/// separately; the two counts can differ.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void RemoteCopyTo([In, MarshalAs(UnmanagedType.Interface)] IStream pstm, [In] _ULARGE_INTEGER cb, out _ULARGE_INTEGER pcbRead, out _ULARGE_INTEGER pcbWritten);
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Commit([In] uint grfCommitFlags);
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Revert();
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void LockRegion([In] _ULARGE_INTEGER libOffset, [In] _ULARGE_INTEGER cb, [In] uint dwLockType);
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void UnlockRegion([In] _ULARGE_INTEGER libOffset, [In] _ULARGE_INTEGER cb, [In] uint dwLockType);
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Stat(out tagSTATSTG pstatstg, [In] uint grfStatFlag);
+	
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Clone([Out, MarshalAs(UnmanagedType.Interface)] out IStream ppstm);
+	}
+
+	/// <summary>
+	/// Automation interface over a collection of audio inputs. Each member is reached by the DispId
+	/// shown, so those numbers must match the component's.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
+	[Guid("001309C1-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+	[ComImport]
+	public interface IltmmAudioInputs
+	{		
+		/// <summary>
+		/// Returns the input at the given index as an ltmmAudioInput object.
+		/// </summary>
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		LTMMLib.ltmmAudioInput Item([In] int Index);
+	
+		/// <summary>
+		/// Looks up an input by its name and returns an int result, meant for passing to Item.
+		/// </summary>
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		int Find([In, MarshalAs(UnmanagedType.BStr)] string Name);
+	}
+	
+		
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
+	[Guid("001309DB-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+	[ComImport]
+	public interface IltmmAudioFormats
+	{
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		LTMMLib.ltmmAudioFormat Item([In] int Index);
+	
+		/// <summary>
+		/// Looks up a format by sample rate, bits per sample and channel count rather than by name;
+		/// the int result is meant for Item.
+		/// </summary>
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		int Find([In] int Freq, [In] int Bits, [In] int Channels);
+	}
+	
+		
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
+	[Guid("001309CA-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+	[ComImport]
+	public interface IltmmCameraControl
+	{
+
+		/// <summary>
+		/// Reports, for one camera property, its minimum, maximum, step, default value and
+		/// capability flags. These bound what Set may be given.
+		/// </summary>
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetRange([In] int property, out int pMin, out int pMax, out int pSteppingDelta, out int pDefault, out int pCapsFlags);
+	
+		/// <summary>
+		/// Writes one camera property; Flags is passed through with the value, in the same form as
+		/// the flags Get returns.
+		/// </summary>
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Set([In] int property, [In] int lValue, [In] int Flags);
+	
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Get([In] int property, out int lValue, out int Flags);
+	}
+		
+	/// <summary>
+	/// Main capture control interface; it extends IltmmCapture6, so members declared there are also
+	/// available through this type.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
+	[Guid("001309E3-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+	[ComImport]
+	public interface IltmmCapture : IltmmCapture6
+	{
+		/// <summary>
+		/// Starts capturing in the given mode; IsModeAvailable reports whether a mode can be used.
+		/// </summary>
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void StartCapture([In] int Mode);
+	
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void StopCapture();
+	
+		[DispId(13)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		bool HasDialog([In] int Dialog);
+	
+		[DispId(14)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ShowDialog([In] int Dialog, [In] int hWnd);
+	
+		[DispId(19)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void CopyTarget([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool AllowEscAbort);
+	
+		[DispId(20)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void AllocTarget([In] int Size);
+	
+		/// <summary>
+		/// Prepares a capture in the given mode without starting it; StartCapture is the call that
+		/// begins capturing.
+		/// </summary>
+		[DispId(21)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ReadyCapture([In] int lMode);
+	
+		[DispId(22)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		int CaptureDIB();
+	
+		[DispId(32)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void CaptureFrame();
+	
+		[DispId(34)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		bool IsModeAvailable([In] int Mode);
+	
+		[DispId(35)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SetNotifyWindow([In] int hWnd, [In] int Msg);
+	
+		/// <summary>
+		/// Returns the captured frame as an OLE picture object from stdole, usable by automation
+		/// clients that accept pictures.
+		/// </summary>
+		[DispId(36)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: ComAliasName("stdole.IPictureDisp")]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		stdole.IPictureDisp CapturePicture();
+
+		[DispId(37)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: ComAliasName("stdole.IPictureDisp")]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		stdole.IPictureDisp GetStillPicture([In] int TimeOut);
+
+		/// <summary>
+		/// Waits up to TimeOut for a still frame and returns it as an int rather than as a picture
+		/// object.
+		/// </summary>
+		[DispId(38)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		int GetStillDIB([In] int TimeOut);
+	
+		[DispId(41)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ToggleFullScreenMode();
+	
+		[DispId(44)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void TogglePreview();
+	
+		[DispId(45)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ToggleCloseCaptioning();
+	
+		[DispId(58)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ResetTarget();
+	
+		[DispId(60)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void PauseCapture();
+	
+		[DispId(61)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void RunCapture();
+	
+		/// <summary>
+		/// Returns an internal sub-object of the requested type as a raw IUnknown;
+		/// GetSubObjectDispatch returns the same kind of object through IDispatch for late-bound
+		/// callers.
+		/// </summary>
+		[DispId(63)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IUnknown)]
+		object GetSubObject([In] int ObjType);
+	
+		[DispId(64)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void EditGraph();
+	
+		[DispId(75)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetSubObjectDispatch([In] int ObjType);
+		[DispId(78)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SetVideoWindowPos([In] int Left, [In] int Top, [In] int Width, [In] int Height);
+		[DispId(80)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		bool IsPreviewTapSupported([In] int Source, [In] int Tap);
+		[DispId(81)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SaveStillDIB([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] int TimeOut);
+
+		[DispId(89)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SaveStillBitmap([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] int Format, [In] int Quality, [In] int Flags, [In] int TimeOut);
+
+		/// <summary>
+		/// Edits made between EnterEdit and LeaveEdit are grouped; calls should be paired so the
+		/// edit state does not stay open.
+		/// </summary>
+		[DispId(90)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void EnterEdit();
+		[DispId(91)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void LeaveEdit();
+		/// <summary>
+		/// Saves settings to any object passed as IUnknown. LoadSettingsFromStream reads them back,
+		/// and Flags controls which settings are included.
+		/// </summary>
+		[DispId(93)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SaveSettingsToStream([In, MarshalAs(UnmanagedType.IUnknown)] object TargetStream, [In] int Flags);
+		[DispId(94)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SaveSettingsToFile([In, MarshalAs(UnmanagedType.BStr)] string TargetFile, [In] int Flags);
+		[DispId(95)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void LoadSettingsFromStream([In, MarshalAs(UnmanagedType.IUnknown)] object sourcestream, [In] int Flags);
+		[DispId(96)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void LoadSettingsFromFile([In, MarshalAs(UnmanagedType.BStr)] string sourcefile, [In] int Flags);
+
+		/// <summary>
+		/// Reports whether settings can be saved for the given flags; calling it first avoids a
+		/// failing save call.
+		/// </summary>
+		[DispId(97)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		bool CanSaveObjectSettings([In] int Flags);
+	}
+	#endregion
+}
