@@ -189,6 +189,62 @@ namespace LTMMLib
         public virtual extern object GetWrappedObject();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetWrappedObject([In, MarshalAs(UnmanagedType.IUnknown)] object pObject);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown([In] _IltmmPlayCtrlEvents_KeyDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown([In] _IltmmPlayCtrlEvents_KeyDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp([In] _IltmmPlayCtrlEvents_KeyUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp([In] _IltmmPlayCtrlEvents_KeyUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress([In] _IltmmPlayCtrlEvents_KeyPressEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress([In] _IltmmPlayCtrlEvents_KeyPressEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Click([In] _IltmmPlayCtrlEvents_ClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Click([In] _IltmmPlayCtrlEvents_ClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DblClick([In] _IltmmPlayCtrlEvents_DblClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DblClick([In] _IltmmPlayCtrlEvents_DblClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseDown([In] _IltmmPlayCtrlEvents_MouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseDown([In] _IltmmPlayCtrlEvents_MouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseMove([In] _IltmmPlayCtrlEvents_MouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseMove([In] _IltmmPlayCtrlEvents_MouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseUp([In] _IltmmPlayCtrlEvents_MouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseUp([In] _IltmmPlayCtrlEvents_MouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_StateChanged([In] _IltmmPlayCtrlEvents_StateChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_StateChanged([In] _IltmmPlayCtrlEvents_StateChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_TrackingPositionChanged([In] _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_TrackingPositionChanged([In] _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_TrackingSelectionChanged([In] _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_TrackingSelectionChanged([In] _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ErrorAbort([In] _IltmmPlayCtrlEvents_ErrorAbortEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ErrorAbort([In] _IltmmPlayCtrlEvents_ErrorAbortEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Resize([In] _IltmmPlayCtrlEvents_ResizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Resize([In] _IltmmPlayCtrlEvents_ResizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MediaEvent([In] _IltmmPlayCtrlEvents_MediaEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MediaEvent([In] _IltmmPlayCtrlEvents_MediaEventEventHandler handler);
     }
 
     public enum ltmmPlay_Dlg

@@ -123,11 +123,12 @@ namespace LTMMLib
 				// the last helper".
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						// Delegate.Equals compares target and method, so a new delegate built from
 						// the same method and instance finds the helper of an earlier attach.
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyDownDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyDownDelegate.Equals(_IltmmPlayCtrlEvents_KeyDownEventHandlerEvent))
@@ -190,11 +191,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyUpDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyUpDelegate.Equals(_IltmmPlayCtrlEvents_KeyUpEventHandlerEvent))
 						{
 							break;
@@ -247,11 +249,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyPressDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyPressDelegate.Equals(_IltmmPlayCtrlEvents_KeyPressEventHandlerEvent))
 						{
 							break;
@@ -304,11 +307,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ClickDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ClickDelegate.Equals(_IltmmPlayCtrlEvents_ClickEventHandlerEvent))
 						{
 							break;
@@ -361,11 +365,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_DblClickDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_DblClickDelegate.Equals(_IltmmPlayCtrlEvents_DblClickEventHandlerEvent))
 						{
 							break;
@@ -417,11 +422,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseDownDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseDownDelegate.Equals(_IltmmPlayCtrlEvents_MouseDownEventHandlerEvent))
 						{
 							break;
@@ -474,11 +480,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseMoveDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseMoveDelegate.Equals(_IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent))
 						{
 							break;
@@ -530,11 +537,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseUpDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseUpDelegate.Equals(_IltmmPlayCtrlEvents_MouseUpEventHandlerEvent))
 						{
 							break;
@@ -585,11 +593,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_StateChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_StateChangedDelegate.Equals(_IltmmPlayCtrlEvents_StateChangedEventHandlerEvent))
 						{
 							break;
@@ -641,11 +650,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingPositionChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_TrackingPositionChangedDelegate.Equals(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent))
 						{
 							break;
@@ -697,11 +707,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingSelectionChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_TrackingSelectionChangedDelegate.Equals(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent))
 						{
 							break;
@@ -754,11 +765,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ErrorAbortDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ErrorAbortDelegate.Equals(_IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent))
 						{
 							break;
@@ -810,11 +822,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ResizeDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ResizeDelegate.Equals(_IltmmPlayCtrlEvents_ResizeEventHandlerEvent))
 						{
 							break;
@@ -866,11 +879,12 @@ namespace LTMMLib
 			{
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
+				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
 						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MediaEventDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MediaEventDelegate.Equals(_IltmmPlayCtrlEvents_MediaEventEventHandlerEvent))
 						{
 							break;

@@ -334,6 +334,90 @@ namespace LTMMLib {
     
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void SetWrappedObject([In] [MarshalAs(UnmanagedType.IUnknown)] object pObject);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_KeyDown([In] _IltmmCaptureCtrlEvents_KeyDownEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_KeyDown([In] _IltmmCaptureCtrlEvents_KeyDownEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_KeyUp([In] _IltmmCaptureCtrlEvents_KeyUpEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_KeyUp([In] _IltmmCaptureCtrlEvents_KeyUpEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_KeyPress([In] _IltmmCaptureCtrlEvents_KeyPressEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_KeyPress([In] _IltmmCaptureCtrlEvents_KeyPressEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Click([In] _IltmmCaptureCtrlEvents_ClickEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Click([In] _IltmmCaptureCtrlEvents_ClickEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_DblClick([In] _IltmmCaptureCtrlEvents_DblClickEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_DblClick([In] _IltmmCaptureCtrlEvents_DblClickEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_MouseDown([In] _IltmmCaptureCtrlEvents_MouseDownEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_MouseDown([In] _IltmmCaptureCtrlEvents_MouseDownEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_MouseMove([In] _IltmmCaptureCtrlEvents_MouseMoveEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_MouseMove([In] _IltmmCaptureCtrlEvents_MouseMoveEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_MouseUp([In] _IltmmCaptureCtrlEvents_MouseUpEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_MouseUp([In] _IltmmCaptureCtrlEvents_MouseUpEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Started([In] _IltmmCaptureCtrlEvents_StartedEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Started([In] _IltmmCaptureCtrlEvents_StartedEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Complete([In] _IltmmCaptureCtrlEvents_CompleteEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Complete([In] _IltmmCaptureCtrlEvents_CompleteEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ErrorAbort([In] _IltmmCaptureCtrlEvents_ErrorAbortEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ErrorAbort([In] _IltmmCaptureCtrlEvents_ErrorAbortEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Progress([In] _IltmmCaptureCtrlEvents_ProgressEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Progress([In] _IltmmCaptureCtrlEvents_ProgressEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Resize([In] _IltmmCaptureCtrlEvents_ResizeEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Resize([In] _IltmmCaptureCtrlEvents_ResizeEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_MediaEvent([In] _IltmmCaptureCtrlEvents_MediaEventEventHandler handler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_MediaEvent([In] _IltmmCaptureCtrlEvents_MediaEventEventHandler handler);
   }
   
   /// <summary>

@@ -968,12 +968,12 @@ namespace LTMMLib
         }
 
         /// <summary>
-        /// Runs Finalize directly, then tells the runtime not to finalize this object itself, so
-        /// that teardown happens through this call and not again from the finalizer.
+        /// Invokes the Finalize method found on object through reflection against this instance,
+        /// then tells the runtime not to finalize this object itself.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -85,5 +85,41 @@ namespace LTMMLib {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.IUnknown)]
     public virtual extern object GetWrappedObject();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Started([In] _IltmmConvertCtrlEvents_StartedEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Started([In] _IltmmConvertCtrlEvents_StartedEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Complete([In] _IltmmConvertCtrlEvents_CompleteEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Complete([In] _IltmmConvertCtrlEvents_CompleteEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ErrorAbort([In] _IltmmConvertCtrlEvents_ErrorAbortEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ErrorAbort([In] _IltmmConvertCtrlEvents_ErrorAbortEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_UserAbort([In] _IltmmConvertCtrlEvents_UserAbortEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_UserAbort([In] _IltmmConvertCtrlEvents_UserAbortEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Progress([In] _IltmmConvertCtrlEvents_ProgressEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Progress([In] _IltmmConvertCtrlEvents_ProgressEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_MediaEvent([In] _IltmmConvertCtrlEvents_MediaEventEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_MediaEvent([In] _IltmmConvertCtrlEvents_MediaEventEventHandler handler);
   }
 }

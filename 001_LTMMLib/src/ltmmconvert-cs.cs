@@ -529,12 +529,12 @@ namespace LTMMLib
 		}
 
 		/// <summary>
-		/// Runs the class's Finalize cleanup directly, then calls GC.SuppressFinalize so the
-		/// garbage collector does not run the finalizer again for this object.
+		/// Invokes the Finalize method found on object through reflection against this instance,
+		/// then calls GC.SuppressFinalize so the garbage collector does not run it again.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
