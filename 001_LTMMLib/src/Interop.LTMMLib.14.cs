@@ -245,6 +245,146 @@ namespace LTMMLib
         public virtual extern void add_MediaEvent([In] _IltmmPlayCtrlEvents_MediaEventEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_MediaEvent([In] _IltmmPlayCtrlEvents_MediaEventEventHandler handler);
+        [DispId(-501)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-504)]
+        public virtual extern ltmmBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-515)]
+        public virtual extern int Window { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(-520)]
+        public virtual extern ltmmAppearance Appearance { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-521)]
+        public virtual extern ltmmMousePointer MousePointer { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-522)]
+        public virtual extern stdole.IPictureDisp MouseIcon { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1)]
+        public virtual extern string sourcefile { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(5)]
+        public virtual extern double Rate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(6)]
+        public virtual extern int Volume { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(7)]
+        public virtual extern int Balance { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(8)]
+        public virtual extern int State { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(9)]
+        public virtual extern double CurrentPosition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(10)]
+        public virtual extern double Duration { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(11)]
+        public virtual extern int CurrentFramePosition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(12)]
+        public virtual extern int FrameDuration { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(13)]
+        public virtual extern bool Mute { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(14)]
+        public virtual extern bool FullScreenMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(15)]
+        public virtual extern string Author { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(16)]
+        public virtual extern string title { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(17)]
+        public virtual extern string Copyright { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(18)]
+        public virtual extern string Description { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(19)]
+        public virtual extern string Rating { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(20)]
+        public virtual extern object WMCertificate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(21)]
+        public virtual extern int CurrentTrackingPosition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(22)]
+        public virtual extern int PlayCount { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(23)]
+        public virtual extern float VideoWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(24)]
+        public virtual extern float VideoHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(25)]
+        public virtual extern double SelectionStart { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(26)]
+        public virtual extern double SelectionEnd { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(27)]
+        public virtual extern bool AutoStart { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(28)]
+        public virtual extern bool AutoRewind { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(29)]
+        public virtual extern int TrackingSelectionStart { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(30)]
+        public virtual extern int TrackingSelectionEnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(31)]
+        public virtual extern ltmmSizeMode VideoWindowSizeMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(42)]
+        public virtual extern float VideoWindowWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(43)]
+        public virtual extern float VideoWindowHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(44)]
+        public virtual extern float VideoWindowLeft { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(45)]
+        public virtual extern float VideoWindowTop { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(46)]
+        public virtual extern ltmmProcessors AudioProcessors { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(47)]
+        public virtual extern ltmmProcessors VideoProcessors { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(48)]
+        public virtual extern ltmmProcessors SelectedAudioProcessors { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(49)]
+        public virtual extern ltmmProcessors SelectedVideoProcessors { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(52)]
+        public virtual extern int SourceType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(53)]
+        public virtual extern int SourceHGlobal { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(54)]
+        public virtual extern object SourceArray { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(55)]
+        public virtual extern object SourceObject { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(57)]
+        public virtual extern float ScaleLeft { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(58)]
+        public virtual extern float ScaleTop { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(59)]
+        public virtual extern float ScaleWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(60)]
+        public virtual extern float ScaleHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(61)]
+        public virtual extern ltmmScaleMode ScaleMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(62)]
+        public virtual extern bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(63)]
+        public virtual extern ltmmRenderers AudioRenderers { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(68)]
+        public virtual extern int RenderedStreams { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(69)]
+        public virtual extern int UnrenderedStreams { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(70)]
+        public virtual extern bool CloseCaptioning { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(72)]
+        public virtual extern int VideoWindowHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(73)]
+        public virtual extern string SourceVideoType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(74)]
+        public virtual extern string SourceAudioType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(75)]
+        public virtual extern int SourceVideoFOURCC { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(76)]
+        public virtual extern int SourceAudioFormat { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(77)]
+        public virtual extern int AllowedStreams { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(79)]
+        public virtual extern ltmmRenderers MidiRenderers { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(80)]
+        public virtual extern ltmmDVResolution DVDecoderResolution { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(82)]
+        public virtual extern object sourcestream { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(85)]
+        public virtual extern bool UsingDVDecoder { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(86)]
+        public virtual extern int StillTap { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(93)]
+        public virtual extern ltmmDVDControl DVDControl { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(94)]
+        public virtual extern string PreferredMPEG2Splitter { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     public enum ltmmPlay_Dlg

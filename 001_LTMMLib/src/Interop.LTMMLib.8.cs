@@ -142,6 +142,286 @@ namespace LTMMLib
         /// <remarks/>
         [System.Runtime.InteropServices.DispIdAttribute(92)]
         bool CanSaveObjectSettings([System.Runtime.InteropServices.InAttribute()] int Flags);
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        uint BackColor { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-504)]
+        ltmmBorderStyle BorderStyle { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-514)]
+        bool Enabled { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-515)]
+        int Window { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-520)]
+        ltmmAppearance Appearance { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-521)]
+        ltmmMousePointer MousePointer { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(-522)]
+        stdole.IPictureDisp MouseIcon { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string sourcefile { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        double Rate { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        int Volume { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        int Balance { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        int State { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        double CurrentPosition { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        double Duration { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        int CurrentFramePosition { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        int FrameDuration { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        bool Mute { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        bool FullScreenMode { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        string Author { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        string title { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        string Copyright { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        string Description { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        string Rating { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        object WMCertificate { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        int CurrentTrackingPosition { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        int PlayCount { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        float VideoWidth { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        float VideoHeight { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        double SelectionStart { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        double SelectionEnd { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        bool AutoStart { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        bool AutoRewind { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        int TrackingSelectionStart { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        int TrackingSelectionEnd { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        ltmmSizeMode VideoWindowSizeMode { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        float VideoWindowWidth { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        float VideoWindowHeight { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        float VideoWindowLeft { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        float VideoWindowTop { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        ltmmProcessors AudioProcessors { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        ltmmProcessors VideoProcessors { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        ltmmProcessors SelectedAudioProcessors { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        ltmmProcessors SelectedVideoProcessors { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        int SourceType { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        int SourceHGlobal { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        object SourceArray { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        object SourceObject { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(57)]
+        float ScaleLeft { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(58)]
+        float ScaleTop { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(59)]
+        float ScaleWidth { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(60)]
+        float ScaleHeight { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(61)]
+        ltmmScaleMode ScaleMode { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(62)]
+        bool AutoSize { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(63)]
+        ltmmRenderers AudioRenderers { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(68)]
+        int RenderedStreams { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(69)]
+        int UnrenderedStreams { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(70)]
+        bool CloseCaptioning { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(72)]
+        int VideoWindowHandle { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(73)]
+        string SourceVideoType { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(74)]
+        string SourceAudioType { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(75)]
+        int SourceVideoFOURCC { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(76)]
+        int SourceAudioFormat { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(77)]
+        int AllowedStreams { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(79)]
+        ltmmRenderers MidiRenderers { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(80)]
+        ltmmDVResolution DVDecoderResolution { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(82)]
+        object sourcestream { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(85)]
+        bool UsingDVDecoder { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(86)]
+        int StillTap { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(93)]
+        ltmmDVDControl DVDControl { get; }
+        
+        /// <remarks/>
+        [System.Runtime.InteropServices.DispIdAttribute(94)]
+        string PreferredMPEG2Splitter { get; set; }
     }
     
     /// <remarks/>

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices.ComTypes;
+using System.Windows.Forms;
+using AxLTMMLib;
+using LTMMLib;
+using StandIn;
+using Xunit;
+
+// The Windows Forms wrappers: Mono's AxHost hosts no ActiveX control, so each wrapper's multicaster
+// is advised on a stand-in control, as AxHost.ConnectionPointCookie does with the real one.
+public class AxControlsTests
+{
+    readonly List<string> seen = new List<string>();
+
+    static StandInControl Advised(Type events, object multicaster)
+    {
+        var control = new StandInControl(events);
+        var iid = events.GUID;
+        control.FindConnectionPoint(ref iid, out IConnectionPoint point);
+        point.Advise(multicaster, out _);
+        return control;
+    }
+
+    [Fact]
+    public void PlayWrapperRaisesTheControlsEvents()
+    {
+        var wrapper = new AxltmmPlayCtrl();
+        var control = Advised(typeof(_IltmmPlayCtrlEvents), new AxltmmPlayCtrlEventMulticaster(wrapper));
+        void Seen(object sender, string what)
+        {
+            Assert.Same(wrapper, sender);
+            seen.Add(what);
+        }
+        wrapper.KeyDownEvent += (s, e) => { Seen(s, $"KeyDown {e.keyCode} {e.shiftState}"); e.keyCode = 0; };
+        wrapper.KeyUpEvent += (s, e) => { Seen(s, $"KeyUp {e.keyCode} {e.shiftState}"); e.keyCode = 66; };
+        wrapper.KeyPressEvent += (s, e) => { Seen(s, $"KeyPress {e.keyAscii}"); e.keyAscii = 97; };
+        wrapper.ClickEvent += (s, e) => Seen(s, "Click");
+        wrapper.DblClick += (s, e) => Seen(s, "DblClick");
+        wrapper.MouseDownEvent += (s, e) => Seen(s, $"MouseDown {e.button} {e.shift} {e.x} {e.y}");
+        wrapper.MouseMoveEvent += (s, e) => Seen(s, $"MouseMove {e.button} {e.shift} {e.x} {e.y}");
+        wrapper.MouseUpEvent += (s, e) => Seen(s, $"MouseUp {e.button} {e.shift} {e.x} {e.y}");
+        wrapper.StateChanged += (s, e) => Seen(s, $"StateChanged {e.lastState} {e.state}");
+        wrapper.TrackingPositionChanged += (s, e) => Seen(s, $"TrackingPositionChanged {e.position}");
+        wrapper.TrackingSelectionChanged += (s, e) => Seen(s, $"TrackingSelectionChanged {e.selStart} {e.selEnd}");
+        wrapper.ErrorAbort += (s, e) => Seen(s, $"ErrorAbort {e.errorcode}");
+        wrapper.ResizeEvent += (s, e) => Seen(s, "Resize");
+        wrapper.MediaEvent += (s, e) => Seen(s, $"MediaEvent {e.eventCode} {e.param1} {e.param2}");
+
+        // A key code that a handler changes gets back to the control.
+        Assert.Equal((short)0, control.Raise("KeyDown", (short)65, (short)1)[0]);
+        Assert.Equal((short)66, control.Raise("KeyUp", (short)65, (short)2)[0]);
+        Assert.Equal((short)97, control.Raise("KeyPress", (short)65)[0]);
+        control.Raise("Click");
+        control.Raise("DblClick");
+        control.Raise("MouseDown", (short)1, (short)0, 1.5f, 2f);
+        control.Raise("MouseMove", (short)0, (short)1, 3f, 4f);
+        control.Raise("MouseUp", (short)2, (short)4, 5f, 6.5f);
+        control.Raise("StateChanged", 1, 2);
+        control.Raise("TrackingPositionChanged", 300);
+        control.Raise("TrackingSelectionChanged", 10, 90);
+        control.Raise("ErrorAbort", 7);
+        control.Raise("Resize");
+        control.Raise("MediaEvent", 10, 20, 30);
+
+        Assert.Equal(new[]
+        {
+            "KeyDown 65 1", "KeyUp 65 2", "KeyPress 65", "Click", "DblClick", "MouseDown 1 0 1.5 2",
+            "MouseMove 0 1 3 4", "MouseUp 2 4 5 6.5", "StateChanged 1 2", "TrackingPositionChanged 300",
+            "TrackingSelectionChanged 10 90", "ErrorAbort 7", "Resize", "MediaEvent 10 20 30",
+        }, seen);
+    }
+
+    [Fact]
+    public void ConvertWrapperRaisesTheControlsEvents()
+    {
+        var wrapper = new AxltmmConvertCtrl();
+        var control = Advised(typeof(_IltmmConvertCtrlEvents), new AxltmmConvertCtrlEventMulticaster(wrapper));
+        void Seen(object sender, string what)
+        {
+            Assert.Same(wrapper, sender);
+            seen.Add(what);
+        }
+        wrapper.Started += (s, e) => Seen(s, "Started");
+        wrapper.Progress += (s, e) => Seen(s, $"Progress {e.percent}");
+        wrapper.ErrorAbort += (s, e) => Seen(s, $"ErrorAbort {e.errorcode}");
+        wrapper.MediaEvent += (s, e) => Seen(s, $"MediaEvent {e.eventCode} {e.param1} {e.param2}");
+        wrapper.Complete += (s, e) => Seen(s, "Complete");
+        wrapper.UserAbort += (s, e) => Seen(s, "UserAbort");
+
+        control.Raise("Started");
+        control.Raise("Progress", 25);
+        control.Raise("ErrorAbort", -3);
+        control.Raise("MediaEvent", 257, 4, 5);
+        control.Raise("Complete");
+        control.Raise("UserAbort");
+
+        Assert.Equal(new[] { "Started", "Progress 25", "ErrorAbort -3", "MediaEvent 257 4 5", "Complete", "UserAbort" }, seen);
+    }
+
+    [Fact]
+    public void WrapperWithoutAControlThrowsNamingTheMember()
+    {
+        var wrapper = new AxltmmPlayCtrl();
+        var e = Assert.Throws<AxHost.InvalidActiveXStateException>(() => wrapper.Rate);
+        Assert.Contains("Rate", e.ToString());
+    }
+}
