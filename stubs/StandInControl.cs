@@ -3,7 +3,7 @@
  * that is not rebuilt here; this plain stand-in only serves the control's one event connection
  * point, keeps the sinks advised on it, and raises the control's events into them. Mono has no COM
  * runtime, so it also does the runtime's part of creating the event provider that a control's
- * events interface names.
+ * events interface names, and AxHost's part of advising a wrapper's event multicaster.
  */
 using System;
 using System.Collections.Generic;
@@ -53,6 +53,17 @@ namespace StandIn
         {
             var provider = ((ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(T), typeof(ComEventInterfaceAttribute))).EventProvider;
             return (T)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+        }
+
+        /// <summary>
+        /// What AxHost.ConnectionPointCookie does for a hosted control, which Mono's AxHost never
+        /// hosts: advises a sink, such as a wrapper's event multicaster, on the control's events.
+        /// </summary>
+        public void Advise(object sink)
+        {
+            var iid = events.GUID;
+            FindConnectionPoint(ref iid, out var connectionPoint);
+            connectionPoint.Advise(sink, out _);
         }
 
         /// <summary>

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using AxLTMMLib;
 using LTMMLib;
@@ -13,20 +11,12 @@ public class AxControlsTests
 {
     readonly List<string> seen = new List<string>();
 
-    static StandInControl Advised(Type events, object multicaster)
-    {
-        var control = new StandInControl(events);
-        var iid = events.GUID;
-        control.FindConnectionPoint(ref iid, out IConnectionPoint point);
-        point.Advise(multicaster, out _);
-        return control;
-    }
-
     [Fact]
     public void PlayWrapperRaisesTheControlsEvents()
     {
         var wrapper = new AxltmmPlayCtrl();
-        var control = Advised(typeof(_IltmmPlayCtrlEvents), new AxltmmPlayCtrlEventMulticaster(wrapper));
+        var control = new StandInControl(typeof(_IltmmPlayCtrlEvents));
+        control.Advise(new AxltmmPlayCtrlEventMulticaster(wrapper));
         void Seen(object sender, string what)
         {
             Assert.Same(wrapper, sender);
@@ -75,7 +65,8 @@ public class AxControlsTests
     public void ConvertWrapperRaisesTheControlsEvents()
     {
         var wrapper = new AxltmmConvertCtrl();
-        var control = Advised(typeof(_IltmmConvertCtrlEvents), new AxltmmConvertCtrlEventMulticaster(wrapper));
+        var control = new StandInControl(typeof(_IltmmConvertCtrlEvents));
+        control.Advise(new AxltmmConvertCtrlEventMulticaster(wrapper));
         void Seen(object sender, string what)
         {
             Assert.Same(wrapper, sender);
