@@ -37,28 +37,9 @@ public class AxControlsTests
         wrapper.ResizeEvent += (s, e) => Seen(s, "Resize");
         wrapper.MediaEvent += (s, e) => Seen(s, $"MediaEvent {e.eventCode} {e.param1} {e.param2}");
 
-        // A key code that a handler changes gets back to the control.
-        Assert.Equal((short)0, control.Raise("KeyDown", (short)65, (short)1)[0]);
-        Assert.Equal((short)66, control.Raise("KeyUp", (short)65, (short)2)[0]);
-        Assert.Equal((short)97, control.Raise("KeyPress", (short)65)[0]);
-        control.Raise("Click");
-        control.Raise("DblClick");
-        control.Raise("MouseDown", (short)1, (short)0, 1.5f, 2f);
-        control.Raise("MouseMove", (short)0, (short)1, 3f, 4f);
-        control.Raise("MouseUp", (short)2, (short)4, 5f, 6.5f);
-        control.Raise("StateChanged", 1, 2);
-        control.Raise("TrackingPositionChanged", 300);
-        control.Raise("TrackingSelectionChanged", 10, 90);
-        control.Raise("ErrorAbort", 7);
-        control.Raise("Resize");
-        control.Raise("MediaEvent", 10, 20, 30);
+        ControlEventsTests.RaisePlayEvents(control);
 
-        Assert.Equal(new[]
-        {
-            "KeyDown 65 1", "KeyUp 65 2", "KeyPress 65", "Click", "DblClick", "MouseDown 1 0 1.5 2",
-            "MouseMove 0 1 3 4", "MouseUp 2 4 5 6.5", "StateChanged 1 2", "TrackingPositionChanged 300",
-            "TrackingSelectionChanged 10 90", "ErrorAbort 7", "Resize", "MediaEvent 10 20 30",
-        }, seen);
+        Assert.Equal(ControlEventsTests.PlayEventsSeen, seen);
     }
 
     [Fact]

@@ -154,21 +154,7 @@ public class ControlEventsTests
         events.add_Resize(resize);
         events.add_MediaEvent(mediaEvent);
 
-        // A key code that a handler changes gets back to the control.
-        Assert.Equal((short)0, control.Raise("KeyDown", (short)65, (short)1)[0]);
-        Assert.Equal((short)66, control.Raise("KeyUp", (short)65, (short)2)[0]);
-        Assert.Equal((short)97, control.Raise("KeyPress", (short)65)[0]);
-        control.Raise("Click");
-        control.Raise("DblClick");
-        control.Raise("MouseDown", (short)1, (short)0, 1.5f, 2f);
-        control.Raise("MouseMove", (short)0, (short)1, 3f, 4f);
-        control.Raise("MouseUp", (short)2, (short)4, 5f, 6.5f);
-        control.Raise("StateChanged", 1, 2);
-        control.Raise("TrackingPositionChanged", 300);
-        control.Raise("TrackingSelectionChanged", 10, 90);
-        control.Raise("ErrorAbort", 7);
-        control.Raise("Resize");
-        control.Raise("MediaEvent", 10, 20, 30);
+        RaisePlayEvents(control);
 
         events.remove_KeyDown(keyDown);
         events.remove_KeyUp(keyUp);
@@ -185,12 +171,34 @@ public class ControlEventsTests
         events.remove_Resize(resize);
         events.remove_MediaEvent(mediaEvent);
 
-        Assert.Equal(new[]
-        {
-            "KeyDown 65 1", "KeyUp 65 2", "KeyPress 65", "Click", "DblClick", "MouseDown 1 0 1.5 2",
-            "MouseMove 0 1 3 4", "MouseUp 2 4 5 6.5", "StateChanged 1 2", "TrackingPositionChanged 300",
-            "TrackingSelectionChanged 10 90", "ErrorAbort 7", "Resize", "MediaEvent 10 20 30",
-        }, seen);
+        Assert.Equal(PlayEventsSeen, seen);
         Assert.Empty(control.Sinks);
     }
+
+    // The play control's fourteen events as the play tests raise them, and what their handlers see.
+    internal static void RaisePlayEvents(StandInControl control)
+    {
+        // A key code that a handler changes gets back to the control.
+        Assert.Equal((short)0, control.Raise("KeyDown", (short)65, (short)1)[0]);
+        Assert.Equal((short)66, control.Raise("KeyUp", (short)65, (short)2)[0]);
+        Assert.Equal((short)97, control.Raise("KeyPress", (short)65)[0]);
+        control.Raise("Click");
+        control.Raise("DblClick");
+        control.Raise("MouseDown", (short)1, (short)0, 1.5f, 2f);
+        control.Raise("MouseMove", (short)0, (short)1, 3f, 4f);
+        control.Raise("MouseUp", (short)2, (short)4, 5f, 6.5f);
+        control.Raise("StateChanged", 1, 2);
+        control.Raise("TrackingPositionChanged", 300);
+        control.Raise("TrackingSelectionChanged", 10, 90);
+        control.Raise("ErrorAbort", 7);
+        control.Raise("Resize");
+        control.Raise("MediaEvent", 10, 20, 30);
+    }
+
+    internal static readonly string[] PlayEventsSeen =
+    {
+        "KeyDown 65 1", "KeyUp 65 2", "KeyPress 65", "Click", "DblClick", "MouseDown 1 0 1.5 2",
+        "MouseMove 0 1 3 4", "MouseUp 2 4 5 6.5", "StateChanged 1 2", "TrackingPositionChanged 300",
+        "TrackingSelectionChanged 10 90", "ErrorAbort 7", "Resize", "MediaEvent 10 20 30",
+    };
 }
