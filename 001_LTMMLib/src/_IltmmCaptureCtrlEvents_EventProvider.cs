@@ -968,12 +968,37 @@ namespace LTMMLib
         }
 
         /// <summary>
-        /// Invokes the Finalize method found on object through reflection against this instance,
-        /// then tells the runtime not to finalize this object itself.
+        /// Tears down every subscription: unadvises each listed sink and releases the connection
+        /// point. A failure on the way is dropped, as a teardown must not throw.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IltmmCaptureCtrlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (global::System.Exception)
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs Finalize directly, then tells the runtime not to finalize this object itself, so
+        /// that teardown happens through this call and not again from the finalizer.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -529,12 +529,42 @@ namespace LTMMLib
 		}
 
 		/// <summary>
-		/// Invokes the Finalize method found on object through reflection against this instance,
-		/// then calls GC.SuppressFinalize so the garbage collector does not run it again.
+		/// Tears down every subscription: unadvises each listed sink helper and releases the
+		/// connection point. A failure on the way is dropped, as a teardown must not throw.
+		/// </summary>
+		private void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					for (int helperIndex = 0; helperIndex < helperCount; helperIndex++)
+					{
+						_IltmmConvertCtrlEvents_SinkHelper eventSinkHelper = 
+							(_IltmmConvertCtrlEvents_SinkHelper) m_aEventSinkHelpers[helperIndex];
+						m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Runs the class's Finalize cleanup directly, then calls GC.SuppressFinalize so the
+		/// garbage collector does not run the finalizer again for this object.
 		/// </summary>
 		public void Dispose()
 		{
-			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 	}

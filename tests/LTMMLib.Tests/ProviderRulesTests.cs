@@ -12,6 +12,7 @@ public class ProviderRulesTests
     sealed class Bridge
     {
         public StandInControl Control;
+        public object Events;
         public string First, Second;
         public Action<Action> AddFirst, RemoveFirst, AddSecond, RemoveSecond;
     }
@@ -26,7 +27,7 @@ public class ProviderRulesTests
                 var events = control.Events<_IltmmConvertCtrlEvents_Event>();
                 return new Bridge
                 {
-                    Control = control, First = "Started", Second = "Complete",
+                    Control = control, Events = events, First = "Started", Second = "Complete",
                     AddFirst = a => events.add_Started(new _IltmmConvertCtrlEvents_StartedEventHandler(a)),
                     RemoveFirst = a => events.remove_Started(new _IltmmConvertCtrlEvents_StartedEventHandler(a)),
                     AddSecond = a => events.add_Complete(new _IltmmConvertCtrlEvents_CompleteEventHandler(a)),
@@ -39,7 +40,7 @@ public class ProviderRulesTests
                 var events = control.Events<_IltmmCaptureCtrlEvents_Event>();
                 return new Bridge
                 {
-                    Control = control, First = "Started", Second = "Complete",
+                    Control = control, Events = events, First = "Started", Second = "Complete",
                     AddFirst = a => events.add_Started(new _IltmmCaptureCtrlEvents_StartedEventHandler(a)),
                     RemoveFirst = a => events.remove_Started(new _IltmmCaptureCtrlEvents_StartedEventHandler(a)),
                     AddSecond = a => events.add_Complete(new _IltmmCaptureCtrlEvents_CompleteEventHandler(a)),
@@ -52,7 +53,7 @@ public class ProviderRulesTests
                 var events = control.Events<_IltmmPlayCtrlEvents_Event>();
                 return new Bridge
                 {
-                    Control = control, First = "Click", Second = "DblClick",
+                    Control = control, Events = events, First = "Click", Second = "DblClick",
                     AddFirst = a => events.add_Click(new _IltmmPlayCtrlEvents_ClickEventHandler(a)),
                     RemoveFirst = a => events.remove_Click(new _IltmmPlayCtrlEvents_ClickEventHandler(a)),
                     AddSecond = a => events.add_DblClick(new _IltmmPlayCtrlEvents_DblClickEventHandler(a)),
@@ -130,6 +131,18 @@ public class ProviderRulesTests
         b.Control.Raise(b.First);
         Assert.Equal(2, b.Control.Lookups);
         Assert.Equal(1, calls);
+    }
+
+    [Theory, InlineData("convert"), InlineData("capture")]
+    public void DisposeUnadvisesEverySinkAndReleasesThePoint(string name)
+    {
+        var b = Open(name);
+        b.AddFirst(() => { });
+        b.AddSecond(() => { });
+
+        ((IDisposable)b.Events).Dispose();
+        Assert.Empty(b.Control.Sinks);
+        Assert.Equal(0, b.Control.PointReferences);
     }
 
     [Fact]
