@@ -102,7 +102,7 @@ namespace LTMMLib
         public const string ltmmMEDIASUBTYPE_Y211 = "{31313259-0000-0010-8000-00AA00389B71}";
 
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)]
-        public const string ltmmMEDIASUBTYPE_YV12 = "{31313259-0000-0010-8000-00AA00389B71}";
+        public const string ltmmMEDIASUBTYPE_YV12 = "{32315659-0000-0010-8000-00AA00389B71}";
 
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)]
         public const string ltmmMEDIASUBTYPE_CLJR = "{524A4C43-0000-0010-8000-00AA00389B71}";
@@ -327,7 +327,7 @@ namespace LTMMLib
         public const string ltmmMEDIASUBTYPE_LGRY = "{5952474C-0000-0010-8000-00AA00389B71}";
 
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)]
-        public const string ltmmMEDIASUBTYPE_JPEG_ = "{4745404A-0000-0010-8000-00AA00389B71}";
+        public const string ltmmMEDIASUBTYPE_JPEG_ = "{4745504A-0000-0010-8000-00AA00389B71}";
 
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)]
         public const string ltmmMEDIASUBTYPE_LCMA = "{0000434C-0000-0010-8000-00AA00389B71}";

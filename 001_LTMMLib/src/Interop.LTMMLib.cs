@@ -917,13 +917,38 @@ namespace LTMMLib
 		}
 
 		/// <summary>
-		/// Invokes the Finalize method found on object through reflection against this instance,
-		/// then tells the runtime not to run the finalizer later. Helpers still advised stay
-		/// registered until their handlers are removed.
+		/// Tears down every subscription under the instance lock: unadvises each listed sink
+		/// helper and releases the connection point. A failure on the way is dropped, as a
+		/// teardown must not throw.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		private void Finalize()
+		{
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int num = 0; num < count; num++)
+					{
+						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		/// <summary>
+		/// Runs Finalize directly, then tells the runtime not to run the finalizer later, so
+		/// every helper still advised is unadvised here.
 		/// </summary>
 		public void Dispose()
 		{
-			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			Finalize();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -28,4 +28,13 @@ public class CoclassTests
         Assert.True(typeof(_IltmmCaptureCtrlEvents_Event).IsAssignableFrom(typeof(ltmmCaptureCtrl)));
         Assert.True(typeof(_IltmmPlayCtrlEvents_Event).IsAssignableFrom(typeof(ltmmPlayCtrl)));
     }
+
+    // A caller matches a stream's subtype against these constants: a four-character-code subtype
+    // is the code's bytes, read little-endian, in the base media GUID.
+    [Fact]
+    public void TheYV12SubtypeIsItsFourCharacterCode()
+    {
+        int code = BitConverter.ToInt32(System.Text.Encoding.ASCII.GetBytes("YV12"), 0);
+        Assert.Equal(new Guid(code, 0, 0x10, 0x80, 0, 0, 0xAA, 0, 0x38, 0x9B, 0x71), new Guid(ltmmConstants.ltmmMEDIASUBTYPE_YV12));
+    }
 }
