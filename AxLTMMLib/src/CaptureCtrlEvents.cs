@@ -1,5 +1,5 @@
 /*
- * The capture control's event objects, which the capture delegates in AxInterop.LTMMLib.cs take.
+ * The capture control's event objects, and the delegates of the handlers that take them.
  * They are shaped like the play control's: each holds the values of one callback in public fields.
  */
 namespace AxLTMMLib
@@ -132,4 +132,32 @@ namespace AxLTMMLib
             this.time = time;
         }
     }
+
+    /// <summary>
+    /// Capture-control key handlers, with the same sender-plus-event-object shape as the
+    /// play-control ones.
+    /// </summary>
+    public delegate void _IltmmCaptureCtrlEvents_KeyDownEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_KeyDownEvent e);
+
+    public delegate void _IltmmCaptureCtrlEvents_KeyUpEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_KeyUpEvent e);
+
+    public delegate void _IltmmCaptureCtrlEvents_KeyPressEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_KeyPressEvent e);
+
+    /// <summary>
+    /// Capture-control mouse handlers, with the same shape as the play-control mouse delegates.
+    /// </summary>
+    public delegate void _IltmmCaptureCtrlEvents_MouseDownEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_MouseDownEvent e);
+
+    public delegate void _IltmmCaptureCtrlEvents_MouseMoveEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_MouseMoveEvent e);
+
+    public delegate void _IltmmCaptureCtrlEvents_MouseUpEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_MouseUpEvent e);
+
+    /// <summary>
+    /// Capture-control error, media notification and progress handlers.
+    /// </summary>
+    public delegate void _IltmmCaptureCtrlEvents_ErrorAbortEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_ErrorAbortEvent e);
+
+    public delegate void _IltmmCaptureCtrlEvents_MediaEventEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_MediaEventEvent e);
+
+    public delegate void _IltmmCaptureCtrlEvents_ProgressEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_ProgressEvent e);
 }

@@ -221,14 +221,4 @@ namespace LTMMLib
         [DispId(100)]
         new bool CanSaveObjectSettings([In] int Flags);
     }
-
-    [ComImport, Guid("001309ED-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
-    public interface IltmmCaptureInputs : IltmmCaptureInputs1
-    {
-        [DispId(2)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        new ltmmCaptureInput Item([In] int Index);
-        [DispId(5)]
-        new int Find([In, MarshalAs(UnmanagedType.BStr)] string Name);
-    }
 }

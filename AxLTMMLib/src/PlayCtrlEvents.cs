@@ -9,7 +9,6 @@
 namespace AxLTMMLib
 {
 
-
     /// <summary>
     /// Carries one KeyDown callback. The multicaster reads keyCode back after the handlers run, so
     /// writing it changes the key the control gets. Writes to shiftState are dropped.
@@ -28,7 +27,6 @@ namespace AxLTMMLib
         }
     }
 
-
     /// <summary>
     /// Same two-way rule as KeyDown: only keyCode is copied back to the control.
     /// </summary>
@@ -46,7 +44,6 @@ namespace AxLTMMLib
         }
     }
 
-
     /// <summary>
     /// keyAscii is the only field and is copied back after the handlers run, so a handler can
     /// replace the character the control receives.
@@ -61,7 +58,6 @@ namespace AxLTMMLib
             this.keyAscii = keyAscii;
         }
     }
-
 
     /// <summary>
     /// Handlers can only read these fields. Nothing copies them back, so changing button, shift, x
@@ -87,7 +83,6 @@ namespace AxLTMMLib
         }
     }
 
-
     /// <summary>
     /// One-way like MouseDown; the values are passed exactly as the control reported them.
     /// </summary>
@@ -110,7 +105,6 @@ namespace AxLTMMLib
             this.y = y;
         }
     }
-
 
     /// <summary>
     /// One-way like MouseDown; writes to the fields are never seen by the control.
@@ -135,10 +129,6 @@ namespace AxLTMMLib
         }
     }
 
-
-
-
-
     /// <summary>
     /// Holds the previous and the new state exactly as the control passed them. This code neither
     /// checks nor translates either value.
@@ -157,7 +147,6 @@ namespace AxLTMMLib
         }
     }
 
-
     /// <summary>
     /// position is forwarded unchanged, with no range check.
     /// </summary>
@@ -171,7 +160,6 @@ namespace AxLTMMLib
             this.position = position;
         }
     }
-
 
     /// <summary>
     /// The bounds are copied as given and no order is enforced here, so handlers should not assume
@@ -191,10 +179,6 @@ namespace AxLTMMLib
         }
     }
 
-
-
-
-
     /// <summary>
     /// errorcode is passed through untouched; this code never interprets it.
     /// </summary>
@@ -208,8 +192,6 @@ namespace AxLTMMLib
             this.errorcode = errorcode;
         }
     }
-
-
 
     /// <summary>
     /// All three ints are forwarded as received. What param1 and param2 mean depends on eventCode,
@@ -231,9 +213,6 @@ namespace AxLTMMLib
             this.param2 = param2;
         }
     }
-
-
-
 
     /// <summary>
     /// ClassInterfaceType.None stops COM from generating a class interface, so COM callers reach
@@ -337,11 +316,6 @@ namespace AxLTMMLib
             this.parent.RaiseOnMouseUpEvent(this.parent, e);
         }
 
-
-
-
-
-
         /// <summary>
         /// Both state values are wrapped together, so a handler sees the transition in one event.
         /// </summary>
@@ -369,11 +343,6 @@ namespace AxLTMMLib
             this.parent.RaiseOnTrackingSelectionChanged(this.parent, e);
         }
 
-
-
-
-
-
         /// <summary>
         /// Raises the error code as a normal event. Nothing here stops or resets the control.
         /// </summary>
@@ -392,11 +361,6 @@ namespace AxLTMMLib
             this.parent.RaiseOnResizeEvent(this.parent, e);
         }
 
-
-
-
-
-
         /// <summary>
         /// Forwards eventCode, param1 and param2 as one object without choosing among codes.
         /// </summary>
@@ -409,13 +373,6 @@ namespace AxLTMMLib
         #endregion
     }
 
-
-
-
-
-
-
-
     /// <summary>
     /// Each handler takes the sender, which is the parent wrapper when the multicaster raises it,
     /// and the matching event object. Changing keyCode in a KeyDown handler reaches the control.
@@ -425,12 +382,6 @@ namespace AxLTMMLib
     public delegate void _IltmmPlayCtrlEvents_KeyUpEventHandler(object sender, _IltmmPlayCtrlEvents_KeyUpEvent e);
 
     public delegate void _IltmmPlayCtrlEvents_KeyPressEventHandler(object sender, _IltmmPlayCtrlEvents_KeyPressEvent e);
-
-
-
-
-
-
 
     /// <summary>
     /// Mouse handler signatures. Their event objects are one-way, so these handlers can only
@@ -442,13 +393,6 @@ namespace AxLTMMLib
 
     public delegate void _IltmmPlayCtrlEvents_MouseUpEventHandler(object sender, _IltmmPlayCtrlEvents_MouseUpEvent e);
 
-
-
-
-
-
-
-
     /// <summary>
     /// Handlers for state, position and selection changes get the raw ints the control reported.
     /// </summary>
@@ -458,98 +402,13 @@ namespace AxLTMMLib
     
     public delegate void _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler(object sender, _IltmmPlayCtrlEvents_TrackingSelectionChangedEvent e);
 
-
-
-
-
-
-
-
-
     /// <summary>
     /// Handler signature for the play control's error callback.
     /// </summary>
     public delegate void _IltmmPlayCtrlEvents_ErrorAbortEventHandler(object sender, _IltmmPlayCtrlEvents_ErrorAbortEvent e);
 
-
-
-
-
-
-
-
     /// <summary>
     /// Handlers for media notifications must decode eventCode and its two parameters themselves.
     /// </summary>
     public delegate void _IltmmPlayCtrlEvents_MediaEventEventHandler(object sender, _IltmmPlayCtrlEvents_MediaEventEvent e);
-
-
-
-
-
-
-
-    /// <summary>
-    /// Capture-control key handlers, with the same sender-plus-event-object shape as the
-    /// play-control ones.
-    /// </summary>
-    public delegate void _IltmmCaptureCtrlEvents_KeyDownEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_KeyDownEvent e);
-
-    public delegate void _IltmmCaptureCtrlEvents_KeyUpEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_KeyUpEvent e);
-
-    public delegate void _IltmmCaptureCtrlEvents_KeyPressEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_KeyPressEvent e);
-
-
-
-
-
-
-
-    /// <summary>
-    /// Capture-control mouse handlers, with the same shape as the play-control mouse delegates.
-    /// </summary>
-    public delegate void _IltmmCaptureCtrlEvents_MouseDownEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_MouseDownEvent e);
-
-    public delegate void _IltmmCaptureCtrlEvents_MouseMoveEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_MouseMoveEvent e);
-
-    public delegate void _IltmmCaptureCtrlEvents_MouseUpEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_MouseUpEvent e);
-
-
-
-
-
-
-
-
-
-
-
-
-
-    /// <summary>
-    /// Capture-control error, media notification and progress handlers.
-    /// </summary>
-    public delegate void _IltmmCaptureCtrlEvents_ErrorAbortEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_ErrorAbortEvent e);
-
-
-
-    public delegate void _IltmmCaptureCtrlEvents_MediaEventEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_MediaEventEvent e);
-
-
-
-    public delegate void _IltmmCaptureCtrlEvents_ProgressEventHandler(object sender, AxLTMMLib._IltmmCaptureCtrlEvents_ProgressEvent e);
-
-
-    /// <summary>
-    /// Convert-control handlers, limited to error, media notification and progress events.
-    /// </summary>
-    public delegate void _IltmmConvertCtrlEvents_ErrorAbortEventHandler(object sender, AxLTMMLib._IltmmConvertCtrlEvents_ErrorAbortEvent e);
-
-
-
-    public delegate void _IltmmConvertCtrlEvents_MediaEventEventHandler(object sender, AxLTMMLib._IltmmConvertCtrlEvents_MediaEventEvent e);
-
-
-
-    public delegate void _IltmmConvertCtrlEvents_ProgressEventHandler(object sender, AxLTMMLib._IltmmConvertCtrlEvents_ProgressEvent e);
 }

@@ -171,21 +171,4 @@ namespace LTMMLib
         ltmmWMT_VER_9_0 = 589824
     }
 
-    [StructLayout(LayoutKind.Sequential, Pack=8)]
-    public struct tagSTATSTG
-    {
-        [MarshalAs(UnmanagedType.LPWStr)]
-        public string pwcsName;
-        public uint Type;
-        public _ULARGE_INTEGER cbSize;
-        public _FILETIME mtime;
-        public _FILETIME ctime;
-        public _FILETIME atime;
-        public uint grfMode;
-        public uint grfLocksSupported;
-        public System.Guid clsid;
-        public uint grfStateBits;
-        public uint reserved;
-    }
-
 }

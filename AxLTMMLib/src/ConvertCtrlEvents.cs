@@ -104,5 +104,14 @@ namespace AxLTMMLib
             parent.RaiseOnMediaEvent(parent, e);
         }
     }
+
+    /// <summary>
+    /// Convert-control handlers, limited to error, media notification and progress events.
+    /// </summary>
+    public delegate void _IltmmConvertCtrlEvents_ErrorAbortEventHandler(object sender, AxLTMMLib._IltmmConvertCtrlEvents_ErrorAbortEvent e);
+
+    public delegate void _IltmmConvertCtrlEvents_MediaEventEventHandler(object sender, AxLTMMLib._IltmmConvertCtrlEvents_MediaEventEvent e);
+
+    public delegate void _IltmmConvertCtrlEvents_ProgressEventHandler(object sender, AxLTMMLib._IltmmConvertCtrlEvents_ProgressEvent e);
 }
 #pragma warning restore 1591
