@@ -8,8 +8,8 @@ namespace LTMMLib {
   /// ltmmCapture
   /// </summary>
   [ComImport]
-  [ClassInterface(((short)(0)))]
-  [TypeLibType(((short)(2)))]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("00130979-B1BA-11CE-ABC6-F5B2E79D9E3F")]
   public class ltmmCaptureClass : IltmmCapture, ltmmCapture, IltmmObjectWrapper {
     
@@ -172,8 +172,8 @@ namespace LTMMLib {
   /// </summary>
   [ComImport]
   [ComSourceInterfaces("LTMMLib._IltmmCaptureCtrlEvents\0\0")]
-  [TypeLibType(((short)(2)))]
-  [ClassInterface(((short)(0)))]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [ClassInterface(ClassInterfaceType.None)]
   [Guid("0013097A-B1BA-11CE-ABC6-F5B2E79D9E3F")]
   public class ltmmCaptureCtrlClass : IltmmCaptureCtrl, ltmmCaptureCtrl, 
     _IltmmCaptureCtrlEvents_Event, IltmmObjectWrapper {
@@ -425,7 +425,7 @@ namespace LTMMLib {
   /// </summary>
   [ComImport]
   [Guid("0013097C-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-  [ClassInterface(((short)(0)))]
+  [ClassInterface(ClassInterfaceType.None)]
   public class ltmmCaptureInputsClass : IltmmCaptureInputs, ltmmCaptureInputs {
     
     /// <summary>
@@ -446,7 +446,7 @@ namespace LTMMLib {
   /// </summary>
   [ComImport]
   [Guid("00130998-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-  [ClassInterface(((short)(0)))]
+  [ClassInterface(ClassInterfaceType.None)]
   public class ltmmCaptureSizesClass : IltmmCaptureSizes, ltmmCaptureSizes {
     
     /// <summary>
@@ -466,7 +466,7 @@ namespace LTMMLib {
   /// ltmmCaptureSubTypes
   /// </summary>
   [ComImport]
-  [ClassInterface(((short)(0)))]
+  [ClassInterface(ClassInterfaceType.None)]
   [Guid("001309D2-B1BA-11CE-ABC6-F5B2E79D9E3F")]
   public class ltmmCaptureSubTypesClass : IltmmCaptureSubTypes, ltmmCaptureSubTypes {
     

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace LTMMLib
 {
-	[ComImport, Guid("0013096F-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(4160)]
+	[ComImport, Guid("0013096F-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IltmmCapture1
 	{
 		[DispId(1)]
@@ -65,7 +65,7 @@ namespace LTMMLib
 		void ResetTarget();
 	}
 
-    [ComImport, Guid("0013098B-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(4160)]
+    [ComImport, Guid("0013098B-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCapture2 : IltmmCapture1
     {
 		[DispId(1)]
@@ -140,7 +140,7 @@ namespace LTMMLib
         void EditGraph();
     }
 
-    [ComImport, Guid("00130995-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(4160)]
+    [ComImport, Guid("00130995-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCapture3 : IltmmCapture2
     {
 		[DispId(1)]
@@ -214,7 +214,7 @@ namespace LTMMLib
 		[DispId(64)]
 		new void EditGraph();
     }
-    [ComImport, Guid("001309AB-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(4160)]
+    [ComImport, Guid("001309AB-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCapture4 : IltmmCapture3
     {
 		[DispId(1)]

@@ -3,7 +3,7 @@ namespace LTMMLib {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("001309D6-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCapture6 : IltmmCapture5 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -5,7 +5,7 @@ namespace LTMMLib
     using System.Runtime.InteropServices;
     using stdole;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("001309E4-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("001309E4-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmCaptureCtrl : IltmmCaptureCtrl6
     {
         [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace LTMMLib
     using System.Runtime.InteropServices;
     using stdole;
 
-    [TypeLibType((short) 0x1040), Guid("0013098C-B1BA-11CE-ABC6-F5B2E79D9E3F"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0013098C-B1BA-11CE-ABC6-F5B2E79D9E3F"), ComImport]
     public interface IltmmCaptureCtrl2 : IltmmCaptureCtrl1
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-522)]

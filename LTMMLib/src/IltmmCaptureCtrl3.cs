@@ -5,7 +5,7 @@ namespace LTMMLib
     using System.Runtime.InteropServices;
     using stdole;
 
-    [Guid("00130996-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("00130996-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IltmmCaptureCtrl3 : IltmmCaptureCtrl2
     {
         [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace LTMMLib
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("001309AC-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("001309AC-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCaptureCtrl4 : IltmmCaptureCtrl3
     {
         [DispId(-522)]
@@ -65,7 +65,7 @@ namespace LTMMLib
         [DispId(0x54)]
         new void SaveStillDIB([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] int TimeOut);
     }
-    [ComImport, Guid("001309C8-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("001309C8-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCaptureCtrl5 : IltmmCaptureCtrl4
     {
         [DispId(-522)]
@@ -143,7 +143,7 @@ namespace LTMMLib
         [DispId(0x64)]
         bool CanSaveObjectSettings([In] int Flags);
     }
-    [ComImport, Guid("001309D7-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("001309D7-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCaptureCtrl6 : IltmmCaptureCtrl5
     {
         [DispId(-522)]

@@ -2,7 +2,7 @@ namespace LTMMLib
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("001309ED-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("001309ED-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCaptureInputs : IltmmCaptureInputs1
     {
         [DispId(2)]

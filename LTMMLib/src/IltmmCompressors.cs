@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 [ComImport()]
 [Guid("00140908-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-[TypeLibType((short)0x1040)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IltmmCompressors : IltmmCompressors1
 {
     [return: MarshalAs(UnmanagedType.Interface)]

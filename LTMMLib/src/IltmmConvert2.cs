@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 [ComImport()]
 [Guid("00130993-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-[TypeLibType((short)0x1040)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IltmmConvert2 : IltmmConvert1
 {
     [MethodImpl(MethodImplOptions.InternalCall)]

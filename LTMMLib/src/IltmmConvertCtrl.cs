@@ -1,7 +1,7 @@
 namespace LTMMLib {
     using System.Runtime.InteropServices;
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00130994-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IltmmConvertCtrl2 : LTMMLib.IltmmConvertCtrl1 {
@@ -32,7 +32,7 @@ namespace LTMMLib {
         void EditGraph();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("001309A0-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IltmmConvertCtrl3 : LTMMLib.IltmmConvertCtrl2 {
@@ -63,7 +63,7 @@ namespace LTMMLib {
         new void EditGraph();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("001309AE-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IltmmConvertCtrl4 : LTMMLib.IltmmConvertCtrl3 {
@@ -98,7 +98,7 @@ namespace LTMMLib {
         object GetSubObjectDispatch(int ObjType);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("001309E6-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IltmmConvertCtrl6 : LTMMLib.IltmmConvertCtrl5 {
@@ -148,7 +148,7 @@ namespace LTMMLib {
         new bool CanSaveObjectSettings([System.Runtime.InteropServices.InAttribute()] int Flags);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00140902-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IltmmConvertCtrl : LTMMLib.IltmmConvertCtrl6 {
@@ -198,7 +198,7 @@ namespace LTMMLib {
         new bool CanSaveObjectSettings([System.Runtime.InteropServices.InAttribute()] int Flags);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00130973-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IltmmConvertCtrl1 {
@@ -222,7 +222,7 @@ namespace LTMMLib {
         void ResetTarget();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("001309CC-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IltmmConvertCtrl5 : LTMMLib.IltmmConvertCtrl4 {

@@ -3,7 +3,7 @@ namespace LTMMLib
     using System.Runtime.InteropServices;
 
     [Guid("001309A9-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IltmmPlay4 : IltmmPlay3
     {
@@ -61,7 +61,7 @@ namespace LTMMLib
         void SaveStillDIB([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] int TimeOut);
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport, Guid("001309CF-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmPlay5 : IltmmPlay4
     {
@@ -132,7 +132,7 @@ namespace LTMMLib
     }
 
     [Guid("001309DF-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IltmmPlay6 : IltmmPlay5
     {

@@ -15,7 +15,7 @@ namespace LTMMLib
     
     
     /// <summary>
-    /// The flag value 4160 combines the dual and dispatchable type-library flags. There is no
+    /// The type-library flags mark the interface dual and dispatchable. There is no
     /// InterfaceType attribute, so the interface is treated as dual, and its own members take the
     /// vtable slots after the seven IUnknown and IDispatch entries. Managed interface inheritance
     /// does not place IltmmPlayCtrl3's members in this vtable. The members below are therefore laid
@@ -24,7 +24,7 @@ namespace LTMMLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("001309AA-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmPlayCtrl4 : LTMMLib.IltmmPlayCtrl3
     {
         
@@ -230,7 +230,7 @@ namespace LTMMLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("001309D0-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmPlayCtrl5 : LTMMLib.IltmmPlayCtrl4
     {
         
@@ -408,7 +408,7 @@ namespace LTMMLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("001309E0-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmPlayCtrl6 : LTMMLib.IltmmPlayCtrl5
     {
         
@@ -557,7 +557,7 @@ namespace LTMMLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("001309D5-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmProcessor : LTMMLib.IltmmProcessor1
     {
         
@@ -581,7 +581,7 @@ namespace LTMMLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("00130967-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmProcessor1
     {
         
@@ -607,7 +607,7 @@ namespace LTMMLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("00130968-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmProcessors
     {
         

@@ -4,11 +4,9 @@ namespace LTMMLib
     using System.Runtime.InteropServices;
 
     [
-        #pragma warning disable 1591
         Guid("001309B5-B1BA-11CE-ABC6-F5B2E79D9E3F"), 
         ClassInterface(ClassInterfaceType.None), 
         ComImport
-        #pragma warning restore 1591
     ]
     public class ltmmWMMutualExclusionClass : IltmmWMMutualExclusion, ltmmWMMutualExclusion, IltmmObjectWrapper
     {
@@ -30,11 +28,9 @@ namespace LTMMLib
 
 
     [
-        #pragma warning disable 1591
         Guid("001309B1-B1BA-11CE-ABC6-F5B2E79D9E3F"), 
         ClassInterface(ClassInterfaceType.None), 
         ComImport
-        #pragma warning restore 1591
     ]
     public class ltmmWMProfileClass : IltmmWMProfile, ltmmWMProfile, IltmmObjectWrapper
     {
@@ -84,12 +80,10 @@ namespace LTMMLib
     }
 
     [
-        #pragma warning disable 1591
         		Guid("001309AF-B1BA-11CE-ABC6-F5B2E79D9E3F"), 
         ClassInterface(ClassInterfaceType.None), 
         TypeLibType(TypeLibTypeFlags.FCanCreate), 
         ComImport
-        #pragma warning restore 1591
     ]
     public class ltmmWMProfileManagerClass : IltmmWMProfileManager, ltmmWMProfileManager, IltmmObjectWrapper
     {
@@ -140,11 +134,9 @@ namespace LTMMLib
 
 
     [
-        #pragma warning disable 1591
         Guid("001309B3-B1BA-11CE-ABC6-F5B2E79D9E3F"), 
         ClassInterface(ClassInterfaceType.None), 
         ComImport
-        #pragma warning restore 1591
     ]
     public class ltmmWMStreamConfigClass : IltmmWMStreamConfig, ltmmWMStreamConfig, IltmmObjectWrapper
     {

@@ -45,25 +45,7 @@ namespace LTMMLib
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             // Interface ID of the event interface whose connection point is requested.
             // FindConnectionPoint matches it against the outgoing interfaces the control supports.
-            global::System.Guid riid = new global::System.Guid(new byte[16]
-            {
-            117,
-            9,
-            19,
-            0,
-            186,
-            177,
-            206,
-            17,
-            171,
-            198,
-            245,
-            178,
-            231,
-            157,
-            158,
-            63
-            });
+            global::System.Guid riid = typeof(_IltmmCaptureCtrlEvents).GUID;
             // Through the ComTypes declaration, a failing HRESULT comes back as an exception. That
             // exception leaves the add call before m_ConnectionPoint is assigned, so the next add
             // tries the lookup again.

@@ -53,7 +53,7 @@ namespace LTMMLib
 			// Interface identifier of the outgoing event interface that FindConnectionPoint looks
 			// up; it must match the identifier the component publishes, or no connection point is
 			// found.
-			Guid g = new Guid("00130976-B1BA-11CE-ABC6-F5B2E79D9E3F");
+			Guid g = typeof(_IltmmConvertCtrlEvents).GUID;
 
 			//IConnectionPointContainer interface
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref g,out pConnectionPoint);

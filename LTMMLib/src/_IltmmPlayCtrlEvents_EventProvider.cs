@@ -47,27 +47,8 @@ namespace LTMMLib
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			// Identifies the event interface whose connection point is requested; the Guid(byte[])
-			// constructor reads the first three fields of this array little-endian.
-			Guid guid = new Guid(new byte[]
-			{
-				120,
-				9,
-				19,
-				0,
-				186,
-				177,
-				206,
-				17,
-				171,
-				198,
-				245,
-				178,
-				231,
-				157,
-				158,
-				63
-			});
+			// Identifies the event interface whose connection point is requested.
+			Guid guid = typeof(_IltmmPlayCtrlEvents).GUID;
 			// A container that does not support this interface makes the call fail with a
 			// COMException, leaving m_ConnectionPoint null and the add that called Init without a
 			// registration.
