@@ -159,11 +159,11 @@ namespace LTMMLib
             }
         }
 
-        public void Progress(int lPercentage)
+        public void Progress(int lTime)
         {
             if (m_ProgressDelegate != null)
             {
-                m_ProgressDelegate(lPercentage);
+                m_ProgressDelegate(lTime);
             }
         }
 

@@ -49,7 +49,7 @@ namespace LTMMLib
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
 			// Interface identifier of the outgoing event interface that FindConnectionPoint looks
 			// up; it must match the identifier the component publishes, or no connection point is
 			// found.
@@ -59,7 +59,7 @@ namespace LTMMLib
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref g,out pConnectionPoint);
 			// Cached so every add and remove uses the same connection point until the last handler
 			// is removed.
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			// A fresh list is created together with the connection point, so a list left null by
 			// an earlier final remove is replaced before the next Add call.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -37,13 +37,13 @@ namespace LTMMLib
 		}
 
 		/// <summary>
-		/// Passes the flags value through unchanged; this class does not interpret it.
+		/// Passes the error code through unchanged; this class does not interpret it.
 		/// </summary>
-		public void ErrorAbort(int flags)
+		public void ErrorAbort(int errorcode)
 		{
 			if (m_ErrorAbortDelegate != null)
 			{
-				m_ErrorAbortDelegate(flags);
+				m_ErrorAbortDelegate(errorcode);
 			}
 		}
 

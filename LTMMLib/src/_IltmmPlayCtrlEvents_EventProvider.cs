@@ -9,7 +9,6 @@
  */
 using System;
 using System.Collections;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -53,7 +52,7 @@ namespace LTMMLib
 			// COMException, leaving m_ConnectionPoint null and the add that called Init without a
 			// registration.
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// Replacing the list here is safe because Init runs only when no connection point is
 			// held, which is also when the remove methods have already set the list to null.
 			m_aEventSinkHelpers = new ArrayList();
@@ -64,7 +63,7 @@ namespace LTMMLib
 		/// event cannot interleave their list and connection-point updates.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_KeyDown(_IltmmPlayCtrlEvents_KeyDownEventHandler _IltmmPlayCtrlEvents_KeyDownEventHandlerEvent)
+		public void add_KeyDown(_IltmmPlayCtrlEvents_KeyDownEventHandler handler)
 		{
 			// Lazy connection: no COM connection point is held until the first handler of any
 			// event is attached.
@@ -74,16 +73,16 @@ namespace LTMMLib
 			}
 			// A separate helper per handler means the COM source calls every advised helper for
 			// each event it fires.
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
 			// Advise registers the helper with the COM source and returns the cookie that Unadvise
 			// later needs; if it throws, the helper is never stored or listed.
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_KeyDownDelegate = _IltmmPlayCtrlEvents_KeyDownEventHandlerEvent;
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_KeyDownDelegate = handler;
 			// Listing the helper is the last step, so the list holds only helpers that were
 			// advised successfully.
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -93,7 +92,7 @@ namespace LTMMLib
 		/// connection point is kept. Removing KeyDown A next sees count 1 and releases everything.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_KeyDown(_IltmmPlayCtrlEvents_KeyDownEventHandler _IltmmPlayCtrlEvents_KeyDownEventHandlerEvent)
+		public void remove_KeyDown(_IltmmPlayCtrlEvents_KeyDownEventHandler handler)
 		{
 			// A null list means nothing is attached, whether or not any handler was ever added, so
 			// the call does nothing.
@@ -102,33 +101,33 @@ namespace LTMMLib
 				// The count is read before RemoveAt, so the later count <= 1 test means "this was
 				// the last helper".
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
 						// Delegate.Equals compares target and method, so a new delegate built from
 						// the same method and instance finds the helper of an earlier attach.
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyDownDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyDownDelegate.Equals(_IltmmPlayCtrlEvents_KeyDownEventHandlerEvent))
+						if (sinkHelper.m_KeyDownDelegate != null && sinkHelper.m_KeyDownDelegate.Equals(handler))
 						{
 							// Only the first match is taken: a handler attached twice needs two
 							// removes to detach fully.
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							// A handler that was never attached, or was already removed, leaves
 							// the list and connection unchanged.
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
+					m_aEventSinkHelpers.RemoveAt(index);
 					// Unadvise uses the cookie saved when this helper was advised, which stops the
 					// source from calling it.
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					// When the last helper has just been removed, the connection point is released
 					// and both fields are set to null, so the next add runs Init again.
 					if (count <= 1)
@@ -146,18 +145,18 @@ namespace LTMMLib
 		/// matching remove.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_KeyUp(_IltmmPlayCtrlEvents_KeyUpEventHandler _IltmmPlayCtrlEvents_KeyUpEventHandlerEvent)
+		public void add_KeyUp(_IltmmPlayCtrlEvents_KeyUpEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_KeyUpDelegate = _IltmmPlayCtrlEvents_KeyUpEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_KeyUpDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -165,30 +164,30 @@ namespace LTMMLib
 		/// they share the list.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_KeyUp(_IltmmPlayCtrlEvents_KeyUpEventHandler _IltmmPlayCtrlEvents_KeyUpEventHandlerEvent)
+		public void remove_KeyUp(_IltmmPlayCtrlEvents_KeyUpEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyUpDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyUpDelegate.Equals(_IltmmPlayCtrlEvents_KeyUpEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_KeyUpDelegate != null && sinkHelper.m_KeyUpDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -204,18 +203,18 @@ namespace LTMMLib
 		/// of this provider.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_KeyPress(_IltmmPlayCtrlEvents_KeyPressEventHandler _IltmmPlayCtrlEvents_KeyPressEventHandlerEvent)
+		public void add_KeyPress(_IltmmPlayCtrlEvents_KeyPressEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_KeyPressDelegate = _IltmmPlayCtrlEvents_KeyPressEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_KeyPressDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -223,30 +222,30 @@ namespace LTMMLib
 		/// connection.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_KeyPress(_IltmmPlayCtrlEvents_KeyPressEventHandler _IltmmPlayCtrlEvents_KeyPressEventHandlerEvent)
+		public void remove_KeyPress(_IltmmPlayCtrlEvents_KeyPressEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_KeyPressDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_KeyPressDelegate.Equals(_IltmmPlayCtrlEvents_KeyPressEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_KeyPressDelegate != null && sinkHelper.m_KeyPressDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -262,18 +261,18 @@ namespace LTMMLib
 		/// Init.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_Click(_IltmmPlayCtrlEvents_ClickEventHandler _IltmmPlayCtrlEvents_ClickEventHandlerEvent)
+		public void add_Click(_IltmmPlayCtrlEvents_ClickEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_ClickDelegate = _IltmmPlayCtrlEvents_ClickEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_ClickDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -281,30 +280,30 @@ namespace LTMMLib
 		/// connection point.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_Click(_IltmmPlayCtrlEvents_ClickEventHandler _IltmmPlayCtrlEvents_ClickEventHandlerEvent)
+		public void remove_Click(_IltmmPlayCtrlEvents_ClickEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ClickDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ClickDelegate.Equals(_IltmmPlayCtrlEvents_ClickEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -320,18 +319,18 @@ namespace LTMMLib
 		/// repeated handler.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_DblClick(_IltmmPlayCtrlEvents_DblClickEventHandler _IltmmPlayCtrlEvents_DblClickEventHandlerEvent)
+		public void add_DblClick(_IltmmPlayCtrlEvents_DblClickEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_DblClickDelegate = _IltmmPlayCtrlEvents_DblClickEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_DblClickDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -339,30 +338,30 @@ namespace LTMMLib
 		/// that one.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_DblClick(_IltmmPlayCtrlEvents_DblClickEventHandler _IltmmPlayCtrlEvents_DblClickEventHandlerEvent)
+		public void remove_DblClick(_IltmmPlayCtrlEvents_DblClickEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_DblClickDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_DblClickDelegate.Equals(_IltmmPlayCtrlEvents_DblClickEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_DblClickDelegate != null && sinkHelper.m_DblClickDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -378,48 +377,48 @@ namespace LTMMLib
 		/// together.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_MouseDown(_IltmmPlayCtrlEvents_MouseDownEventHandler _IltmmPlayCtrlEvents_MouseDownEventHandlerEvent)
+		public void add_MouseDown(_IltmmPlayCtrlEvents_MouseDownEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_MouseDownDelegate = _IltmmPlayCtrlEvents_MouseDownEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_MouseDownDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
 		/// Detaches a MouseDown handler; the list shrinks by at most one entry per call.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_MouseDown(_IltmmPlayCtrlEvents_MouseDownEventHandler _IltmmPlayCtrlEvents_MouseDownEventHandlerEvent)
+		public void remove_MouseDown(_IltmmPlayCtrlEvents_MouseDownEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseDownDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseDownDelegate.Equals(_IltmmPlayCtrlEvents_MouseDownEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_MouseDownDelegate != null && sinkHelper.m_MouseDownDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -435,18 +434,18 @@ namespace LTMMLib
 		/// per attach.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_MouseMove(_IltmmPlayCtrlEvents_MouseMoveEventHandler _IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent)
+		public void add_MouseMove(_IltmmPlayCtrlEvents_MouseMoveEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_MouseMoveDelegate = _IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_MouseMoveDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -454,30 +453,30 @@ namespace LTMMLib
 		/// registrations.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_MouseMove(_IltmmPlayCtrlEvents_MouseMoveEventHandler _IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent)
+		public void remove_MouseMove(_IltmmPlayCtrlEvents_MouseMoveEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseMoveDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseMoveDelegate.Equals(_IltmmPlayCtrlEvents_MouseMoveEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_MouseMoveDelegate != null && sinkHelper.m_MouseMoveDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -492,18 +491,18 @@ namespace LTMMLib
 		/// Attaches a MouseUp handler and lists its helper after Advise succeeds.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_MouseUp(_IltmmPlayCtrlEvents_MouseUpEventHandler _IltmmPlayCtrlEvents_MouseUpEventHandlerEvent)
+		public void add_MouseUp(_IltmmPlayCtrlEvents_MouseUpEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_MouseUpDelegate = _IltmmPlayCtrlEvents_MouseUpEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_MouseUpDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -511,30 +510,30 @@ namespace LTMMLib
 		/// helper.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_MouseUp(_IltmmPlayCtrlEvents_MouseUpEventHandler _IltmmPlayCtrlEvents_MouseUpEventHandlerEvent)
+		public void remove_MouseUp(_IltmmPlayCtrlEvents_MouseUpEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MouseUpDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MouseUpDelegate.Equals(_IltmmPlayCtrlEvents_MouseUpEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -549,48 +548,48 @@ namespace LTMMLib
 		/// Attaches a StateChanged handler through its own advised helper.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_StateChanged(_IltmmPlayCtrlEvents_StateChangedEventHandler _IltmmPlayCtrlEvents_StateChangedEventHandlerEvent)
+		public void add_StateChanged(_IltmmPlayCtrlEvents_StateChangedEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_StateChangedDelegate = _IltmmPlayCtrlEvents_StateChangedEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_StateChangedDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
 		/// Detaches the first StateChanged registration equal to the argument.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_StateChanged(_IltmmPlayCtrlEvents_StateChangedEventHandler _IltmmPlayCtrlEvents_StateChangedEventHandlerEvent)
+		public void remove_StateChanged(_IltmmPlayCtrlEvents_StateChangedEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_StateChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_StateChangedDelegate.Equals(_IltmmPlayCtrlEvents_StateChangedEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_StateChangedDelegate != null && sinkHelper.m_StateChangedDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -606,48 +605,48 @@ namespace LTMMLib
 		/// method will pass to Unadvise.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_TrackingPositionChanged(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent)
+		public void add_TrackingPositionChanged(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingPositionChangedDelegate = _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_TrackingPositionChangedDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
 		/// Detaches a TrackingPositionChanged handler by matching the delegate field of that event.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_TrackingPositionChanged(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent)
+		public void remove_TrackingPositionChanged(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingPositionChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_TrackingPositionChangedDelegate.Equals(_IltmmPlayCtrlEvents_TrackingPositionChangedEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_TrackingPositionChangedDelegate != null && sinkHelper.m_TrackingPositionChangedDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -662,18 +661,18 @@ namespace LTMMLib
 		/// Attaches a TrackingSelectionChanged handler with a new helper and cookie.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_TrackingSelectionChanged(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent)
+		public void add_TrackingSelectionChanged(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingSelectionChangedDelegate = _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_TrackingSelectionChangedDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -681,30 +680,30 @@ namespace LTMMLib
 		/// until it has been removed as many times as it was added.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_TrackingSelectionChanged(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent)
+		public void remove_TrackingSelectionChanged(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_TrackingSelectionChangedDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_TrackingSelectionChangedDelegate.Equals(_IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_TrackingSelectionChangedDelegate != null && sinkHelper.m_TrackingSelectionChangedDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -720,18 +719,18 @@ namespace LTMMLib
 		/// below, which lives on a different helper type.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_ErrorAbort(_IltmmPlayCtrlEvents_ErrorAbortEventHandler _IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent)
+		public void add_ErrorAbort(_IltmmPlayCtrlEvents_ErrorAbortEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_ErrorAbortDelegate = _IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_ErrorAbortDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -739,30 +738,30 @@ namespace LTMMLib
 		/// sink helper.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_ErrorAbort(_IltmmPlayCtrlEvents_ErrorAbortEventHandler _IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent)
+		public void remove_ErrorAbort(_IltmmPlayCtrlEvents_ErrorAbortEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ErrorAbortDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ErrorAbortDelegate.Equals(_IltmmPlayCtrlEvents_ErrorAbortEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_ErrorAbortDelegate != null && sinkHelper.m_ErrorAbortDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -777,18 +776,18 @@ namespace LTMMLib
 		/// Attaches a Resize handler through the shared connection point.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_Resize(_IltmmPlayCtrlEvents_ResizeEventHandler _IltmmPlayCtrlEvents_ResizeEventHandlerEvent)
+		public void add_Resize(_IltmmPlayCtrlEvents_ResizeEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_ResizeDelegate = _IltmmPlayCtrlEvents_ResizeEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_ResizeDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -796,30 +795,30 @@ namespace LTMMLib
 		/// is released.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_Resize(_IltmmPlayCtrlEvents_ResizeEventHandler _IltmmPlayCtrlEvents_ResizeEventHandlerEvent)
+		public void remove_Resize(_IltmmPlayCtrlEvents_ResizeEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_ResizeDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_ResizeDelegate.Equals(_IltmmPlayCtrlEvents_ResizeEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_ResizeDelegate != null && sinkHelper.m_ResizeDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -834,18 +833,18 @@ namespace LTMMLib
 		/// Attaches a MediaEvent handler, the last of the events this provider exposes.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void add_MediaEvent(_IltmmPlayCtrlEvents_MediaEventEventHandler _IltmmPlayCtrlEvents_MediaEventEventHandlerEvent)
+		public void add_MediaEvent(_IltmmPlayCtrlEvents_MediaEventEventHandler handler)
 		{
 			if (m_ConnectionPoint == null)
 			{
 				Init();
 			}
-			_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = new _IltmmPlayCtrlEvents_SinkHelper();
+			_IltmmPlayCtrlEvents_SinkHelper sinkHelper = new _IltmmPlayCtrlEvents_SinkHelper();
 			int cookie;
-			m_ConnectionPoint.Advise(_IltmmPlayCtrlEvents_SinkHelper_, out cookie);
-			_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie = cookie;
-			_IltmmPlayCtrlEvents_SinkHelper_.m_MediaEventDelegate = _IltmmPlayCtrlEvents_MediaEventEventHandlerEvent;
-			m_aEventSinkHelpers.Add(_IltmmPlayCtrlEvents_SinkHelper_);
+			m_ConnectionPoint.Advise(sinkHelper, out cookie);
+			sinkHelper.m_dwCookie = cookie;
+			sinkHelper.m_MediaEventDelegate = handler;
+			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 
 		/// <summary>
@@ -853,30 +852,30 @@ namespace LTMMLib
 		/// connection point when no helper remains.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		public void remove_MediaEvent(_IltmmPlayCtrlEvents_MediaEventEventHandler _IltmmPlayCtrlEvents_MediaEventEventHandlerEvent)
+		public void remove_MediaEvent(_IltmmPlayCtrlEvents_MediaEventEventHandler handler)
 		{
 			if (m_aEventSinkHelpers != null)
 			{
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
-				_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_;
+				int index = 0;
+				_IltmmPlayCtrlEvents_SinkHelper sinkHelper;
 				if (0 < count)
 				{
 					for (;;)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_IltmmPlayCtrlEvents_SinkHelper_.m_MediaEventDelegate != null && _IltmmPlayCtrlEvents_SinkHelper_.m_MediaEventDelegate.Equals(_IltmmPlayCtrlEvents_MediaEventEventHandlerEvent))
+						sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_MediaEventDelegate != null && sinkHelper.m_MediaEventDelegate.Equals(handler))
 						{
 							break;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
 					}
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(index);
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -909,10 +908,10 @@ namespace LTMMLib
 				if (m_ConnectionPoint != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					for (int num = 0; num < count; num++)
+					for (int index = 0; index < count; index++)
 					{
-						_IltmmPlayCtrlEvents_SinkHelper _IltmmPlayCtrlEvents_SinkHelper_ = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[num];
-						m_ConnectionPoint.Unadvise(_IltmmPlayCtrlEvents_SinkHelper_.m_dwCookie);
+						_IltmmPlayCtrlEvents_SinkHelper sinkHelper = (_IltmmPlayCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
 					Marshal.ReleaseComObject(m_ConnectionPoint);
 				}

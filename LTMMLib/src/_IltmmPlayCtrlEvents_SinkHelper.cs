@@ -3,7 +3,7 @@ namespace LTMMLib
     using System.Runtime.InteropServices;
     
     /// <summary>
-    /// Sink helper is used to help sinking events managed than unmanaged code.
+    /// Receives the play control's COM events and passes each one on to its managed delegate.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class _IltmmPlayCtrlEvents_SinkHelper : _IltmmPlayCtrlEvents {
@@ -68,9 +68,9 @@ namespace LTMMLib
             }
         }
         
-        public void KeyPress(ref short KeyCode) {
+        public void KeyPress(ref short KeyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref KeyCode);
+                this.m_KeyPressDelegate(ref KeyAscii);
             }
         }
         
@@ -104,21 +104,21 @@ namespace LTMMLib
             }
         }
         
-        public void StateChanged(int NewState, int OldState) {
+        public void StateChanged(int LastState, int State) {
             if ((this.m_StateChangedDelegate != null)) {
-                this.m_StateChangedDelegate(NewState, OldState);
+                this.m_StateChangedDelegate(LastState, State);
             }
         }
         
-        public void TrackingPositionChanged(int PositionNumber) {
+        public void TrackingPositionChanged(int Position) {
             if ((this.m_TrackingPositionChangedDelegate != null)) {
-                this.m_TrackingPositionChangedDelegate(PositionNumber);
+                this.m_TrackingPositionChangedDelegate(Position);
             }
         }
         
-        public void TrackingSelectionChanged(int SelectionNumber, int SelectionTransition) {
+        public void TrackingSelectionChanged(int SelStart, int SelEnd) {
             if ((this.m_TrackingSelectionChangedDelegate != null)) {
-                this.m_TrackingSelectionChangedDelegate(SelectionNumber, SelectionTransition);
+                this.m_TrackingSelectionChangedDelegate(SelStart, SelEnd);
             }
         }
         
@@ -134,9 +134,9 @@ namespace LTMMLib
             }
         }
         
-        public void MediaEvent(int dummy1, int pEvent, int dummy2) {
+        public void MediaEvent(int EventCode, int Param1, int Param2) {
             if ((this.m_MediaEventDelegate != null)) {
-                this.m_MediaEventDelegate(dummy1, pEvent, dummy2);
+                this.m_MediaEventDelegate(EventCode, Param1, Param2);
             }
         }
     }
