@@ -194,7 +194,7 @@ namespace AxLTMMLib
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.MouseIcon)));
+                return GetPictureFromIPicture(this.ocx.MouseIcon);
             }
             set
             {
@@ -1599,8 +1599,7 @@ namespace AxLTMMLib
             {
                 throw new AxHost.InvalidActiveXStateException("CanSaveObjectSettings", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.CanSaveObjectSettings(flags);
-            return returnValue;
+            return this.ocx.CanSaveObjectSettings(flags);
         }
         
         public virtual int CheckSeekingCapabilities(int mask)
@@ -1609,8 +1608,7 @@ namespace AxLTMMLib
             {
                 throw new AxHost.InvalidActiveXStateException("CheckSeekingCapabilities", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CheckSeekingCapabilities(mask);
-            return returnValue;
+            return this.ocx.CheckSeekingCapabilities(mask);
         }
         
         public virtual void SeekSelectionStart()
@@ -1682,8 +1680,7 @@ namespace AxLTMMLib
             {
                 throw new AxHost.InvalidActiveXStateException("HasDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.HasDialog(dialog);
-            return returnValue;
+            return this.ocx.HasDialog(dialog);
         }
         
         public virtual void ShowDialog(int dialog, int hWnd)
@@ -1710,8 +1707,7 @@ namespace AxLTMMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSubObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetSubObject(objType);
-            return returnValue;
+            return this.ocx.GetSubObject(objType);
         }
         
         public virtual void EditGraph()
@@ -1729,8 +1725,7 @@ namespace AxLTMMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetStillPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.IPictureDisp returnValue = this.ocx.GetStillPicture(timeOut);
-            return ((System.Drawing.Image)(GetPictureFromIPicture(returnValue)));
+            return GetPictureFromIPicture(this.ocx.GetStillPicture(timeOut));
         }
         
         public virtual int GetStillDIB(int timeOut)
@@ -1739,8 +1734,7 @@ namespace AxLTMMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetStillDIB", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetStillDIB(timeOut);
-            return returnValue;
+            return this.ocx.GetStillDIB(timeOut);
         }
         
         public virtual void ToggleCloseCaptioning()
@@ -1758,8 +1752,7 @@ namespace AxLTMMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSubObjectDispatch", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetSubObjectDispatch(objType);
-            return returnValue;
+            return this.ocx.GetSubObjectDispatch(objType);
         }
         
         public virtual void SetVideoWindowPos(float left, float top, float width, float height)
@@ -1777,8 +1770,7 @@ namespace AxLTMMLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsRateSupported", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsRateSupported(rate);
-            return returnValue;
+            return this.ocx.IsRateSupported(rate);
         }
         
         public virtual void Run()
