@@ -1,6 +1,6 @@
 /*
- * The Windows Forms wrapper of the convert control. Its multicaster (AxLTMMLib.cs) receives the
- * control's events and raises them here as .NET events, with this wrapper as sender.
+ * The Windows Forms wrapper of the convert control. Its multicaster (ConvertCtrlEvents.cs)
+ * receives the control's events and raises them here as .NET events, with this wrapper as sender.
  */
 namespace AxLTMMLib
 {

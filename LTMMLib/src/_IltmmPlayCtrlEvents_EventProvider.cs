@@ -890,9 +890,9 @@ namespace LTMMLib
 		/// The cast throws InvalidCastException if the object does not implement
 		/// IConnectionPointContainer; no COM connection is made until a handler is attached.
 		/// </summary>
-		public _IltmmPlayCtrlEvents_EventProvider(object a_ConnectionPointContainer_)
+		public _IltmmPlayCtrlEvents_EventProvider(object container)
 		{
-			m_ConnectionPointContainer = (IConnectionPointContainer)a_ConnectionPointContainer_;
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
 		/// <summary>
